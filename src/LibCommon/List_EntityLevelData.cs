@@ -1,0 +1,12 @@
+using Nettention.Proud;
+
+
+namespace LibCommon
+{
+	/// <summary>
+	/// Named subclass so the marshaler can handle this list type.
+	/// </summary>
+	public class List_EntityLevelData: global::System.Collections.Generic.List<EntityLevelData>
+	{
+	}
+}
