@@ -1,5 +1,7 @@
 namespace u2auth
 {
+    public class Proxy : Nettention.Proud.RmiProxy
+    {
     /// <summary>
     /// Members after the first take consecutive values, so the wire IDs run 1001 to 1007 in
     /// declaration order, with Req_ServerGroupSelect at 1007. Inserting or reordering a member
@@ -18,9 +20,7 @@ namespace u2auth
         Req_ServerGroupList,
         Req_ServerGroupSelect,
     };
-    
-    public class Proxy : Nettention.Proud.RmiProxy
-    {
+
         /// <summary>
         /// Each name goes to RmiSend together with the numeric ID of the same request and must stay
         /// paired with it.
