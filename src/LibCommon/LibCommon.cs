@@ -1021,6 +1021,7 @@ namespace LibCommon
     {
         FixedValue,         // 고정 값
         Percent,            // 퍼센트 연산
+        Int,                // 정수, 소수점 없이 반올림
     }
 
     /// <summary>
@@ -1172,6 +1173,104 @@ namespace LibCommon
         None,                           // 없음
         NextPage,                       // 다음 페이지
         PreviousPage,                   // 이전 페이지
+    }
+
+    /// <summary>
+    /// The enums below go on the wire at their declared width; MarshalerC2S_Enum writes eEntityType
+    /// as a short and the rest as a byte.
+    /// </summary>
+    public enum eEntityType : short
+    {
+    }
+
+    public enum eCostType : byte
+    {
+        Gold,
+        Gem,
+    }
+
+    public enum eActionState : byte
+    {
+        Idle,
+    }
+
+    public enum eEntityState : byte
+    {
+        Normal,
+    }
+
+    public enum eHotTimeEventType : byte
+    {
+        NUM_OF_HOTEVENTTYPE,
+    }
+
+    public enum eInvoiceType : byte
+    {
+    }
+
+    public enum eMarket : byte
+    {
+    }
+
+    public enum eAbilityTree : byte
+    {
+    }
+
+    public enum eFloatingBoxType : byte
+    {
+    }
+
+    public enum eLanguageType : byte
+    {
+    }
+
+    public enum eAgentPosition : byte
+    {
+    }
+
+    public enum eGender : byte
+    {
+    }
+
+    public enum eDeckCombatState : byte
+    {
+    }
+
+    public enum eGrade : byte
+    {
+    }
+
+    public enum eAccrueDataType : byte
+    {
+    }
+
+    public enum eMailFromType : byte
+    {
+    }
+
+    public enum eEventType : byte
+    {
+    }
+
+    public enum eCommunityState : byte
+    {
+        Offline,
+    }
+
+    public enum eBattleOcean : byte
+    {
+    }
+
+    public enum eBattleOceanStep : byte
+    {
+    }
+
+    public enum PartyMemberState : byte
+    {
+    }
+
+    public enum eNpcType
+    {
     }
 
 }

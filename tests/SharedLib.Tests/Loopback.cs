@@ -112,6 +112,13 @@ namespace SharedLib.Tests
             if (type == typeof(float)) return n + 0.5f;
             if (type == typeof(double)) return n + 0.25;
             if (type.IsPrimitive) return Convert.ChangeType(n % 100 + 1, type);
+            if (type.IsArray)
+            {
+                Array array = Array.CreateInstance(type.GetElementType(), 3);
+                for (int i = 0; i < array.Length; i++)
+                    array.SetValue(Make(type.GetElementType()), i);
+                return array;
+            }
             object value = Activator.CreateInstance(type);
             if (value is IDictionary dictionary)
             {

@@ -1,0 +1,6 @@
+namespace LibCommon
+{
+	public class List_DirectPurchase: global::System.Collections.Generic.List<DirectPurchase>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace LibCommon
+{
+	public class List_ShopItem: global::System.Collections.Generic.List<ShopItem>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace LibCommon
+{
+	public class List_TradeGoods: global::System.Collections.Generic.List<TradeGoods>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace LibCommon
+{
+	public class List_ZoneData: global::System.Collections.Generic.List<ZoneData>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace LibCommon
+{
+	public class ShopRandomBox
+	{
+	}
+}
