@@ -1,35 +1,75 @@
 using System;
+using LibCommon;
 using Nettention.Proud;
 
 // A server host and a client host in one process: the client sends the calls of the
-// protocols to the server, and each side prints what reached its stubs.
+// protocols to the server, the server answers, and each side prints what reached its stubs.
 class Program
 {
     static int Main(string[] args)
     {
         if (args.Length < 2)
         {
-            Console.Error.WriteLine("usage: example EMAIL PASSWORD");
+            Console.Error.WriteLine("usage: example EMAIL PASSWORD [CHAT LINE]");
             return 2;
         }
         string email = args[0], password = args[1];
+        string chatLine = args.Length > 2 ? string.Join(" ", args, 2, args.Length - 2) : "hello";
 
         NetHost server = new NetHost((HostID)1);
         NetHost client = new NetHost((HostID)2);
         client.Connect(server);
 
+        // client to server
         u2auth.Proxy authProxy = new u2auth.Proxy();
+        u2chat.Proxy chatProxy = new u2chat.Proxy();
         client.Attach(authProxy);
+        client.Attach(chatProxy);
         u2auth.Stub authStub = new u2auth.Stub();
+        u2chat.Stub chatStub = new u2chat.Stub();
         server.Attach(authStub);
+        server.Attach(chatStub);
+
+        // server to client
+        syrenia.Proxy authReplyProxy = new syrenia.Proxy();
+        sollatra.Proxy chatReplyProxy = new sollatra.Proxy();
+        server.Attach(authReplyProxy);
+        server.Attach(chatReplyProxy);
+        syrenia.Stub authReplyStub = new syrenia.Stub();
+        sollatra.Stub chatReplyStub = new sollatra.Stub();
+        client.Attach(authReplyStub);
+        client.Attach(chatReplyStub);
 
         authStub.Req_AccountAuth = (remote, rmiContext, receivedEmail, pw) =>
         {
             Console.WriteLine("server: Req_AccountAuth from host {0}: email {1}", (int)remote, receivedEmail);
+            return authReplyProxy.Ack_AccountAuth(remote, new RmiContext(), eResult.Success, receivedEmail, pw);
+        };
+        authReplyStub.Ack_AccountAuth = (remote, rmiContext, ret, receivedEmail, pw) =>
+        {
+            Console.WriteLine("client: Ack_AccountAuth: {0} for {1}", ret, receivedEmail);
+            return true;
+        };
+
+        chatStub.Req_GamePlay_Chat = (remote, rmiContext, chatType, recvName, chatMessage) =>
+        {
+            Console.WriteLine("server: Req_GamePlay_Chat from host {0}: {1} to {2}: {3}", (int)remote, chatType, recvName, chatMessage);
+            chatReplyProxy.Ack_GamePlay_Chat(remote, new RmiContext(), eResult.Success, chatType);
+            return chatReplyProxy.Info_GamePlay_Chat(remote, new RmiContext(), chatType, email, recvName, chatMessage);
+        };
+        chatReplyStub.Ack_GamePlay_Chat = (remote, rmiContext, ret, chatType) =>
+        {
+            Console.WriteLine("client: Ack_GamePlay_Chat: {0}", ret);
+            return true;
+        };
+        chatReplyStub.Info_GamePlay_Chat = (remote, rmiContext, chatType, sendName, recvName, chatMessage) =>
+        {
+            Console.WriteLine("client: Info_GamePlay_Chat: [{0}] {1} to {2}: {3}", chatType, sendName, recvName, chatMessage);
             return true;
         };
 
         authProxy.Req_AccountAuth(server.HostID, new RmiContext(), email, password);
+        chatProxy.Req_GamePlay_Chat(server.HostID, new RmiContext(), eChatType.Whisper, "Bosun", chatLine);
         return 0;
     }
 }

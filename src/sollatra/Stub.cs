@@ -144,7 +144,7 @@ namespace sollatra
 			// Saved so an unrecognised or unreadable ID leaves the message untouched for the next
 			// stub.
 			int oldOffset=msg.ReadOffset;
-			RmiID rmiID=RmiID.None;
+			RmiID rmiID=RmiID.RmiID_None;
 			if(msg.Read(out rmiID))
 			{
 				switch( rmiID)
