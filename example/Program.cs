@@ -6,6 +6,8 @@ using Nettention.Proud;
 // protocols to the server, the server answers, and each side prints what reached its stubs.
 class Program
 {
+    const int ZoneId = 101;
+
     static int Main(string[] args)
     {
         if (args.Length < 2)
@@ -23,12 +25,16 @@ class Program
         // client to server
         u2auth.Proxy authProxy = new u2auth.Proxy();
         u2chat.Proxy chatProxy = new u2chat.Proxy();
+        evdevan.Proxy zoneProxy = new evdevan.Proxy();
         client.Attach(authProxy);
         client.Attach(chatProxy);
+        client.Attach(zoneProxy);
         u2auth.Stub authStub = new u2auth.Stub();
         u2chat.Stub chatStub = new u2chat.Stub();
+        evdevan.Stub zoneStub = new evdevan.Stub();
         server.Attach(authStub);
         server.Attach(chatStub);
+        server.Attach(zoneStub);
 
         // server to client
         syrenia.Proxy authReplyProxy = new syrenia.Proxy();
@@ -68,8 +74,15 @@ class Program
             return true;
         };
 
+        zoneStub.Req_ZoneEnter = (remote, rmiContext, zoneId) =>
+        {
+            Console.WriteLine("server: Req_ZoneEnter from host {0}: zone {1}", (int)remote, zoneId);
+            return true;
+        };
+
         authProxy.Req_AccountAuth(server.HostID, new RmiContext(), email, password);
         chatProxy.Req_GamePlay_Chat(server.HostID, new RmiContext(), eChatType.Whisper, "Bosun", chatLine);
+        zoneProxy.Req_ZoneEnter(server.HostID, new RmiContext(), ZoneId);
         return 0;
     }
 }

@@ -41,9 +41,16 @@ namespace SharedLib.Tests
                 .ToList();
             Assert.Equal(proxy.GetRmiIDList().Length, calls.Count);
 
+            // The profiling hooks tell which call the stub took.
+            List<string> profiled = new List<string>();
+            stub.enableStubProfiling = true;
+            stub.GetType().GetField("BeforeRmiInvocation").SetValue(stub, (BeforeRmiInvocationDelegate)(s => profiled.Add(s.rmiName + " " + s.rmiID)));
+            stub.GetType().GetField("AfterRmiInvocation").SetValue(stub, (AfterRmiInvocationDelegate)(s => profiled.Add(s.rmiName + " " + s.rmiID)));
+
             Values values = new Values();
             foreach (MethodInfo call in calls)
             {
+                profiled.Clear();
                 ParameterInfo[] parameters = call.GetParameters();
                 object[] args = new object[parameters.Length];
                 args[0] = receiver.HostID;
@@ -59,6 +66,8 @@ namespace SharedLib.Tests
                 Assert.True((bool)call.Invoke(proxy, args), call.Name + " was not sent");
                 Assert.True(received != null, call.Name + " did not reach its handler");
                 Assert.Equal(sender.HostID, received[0]);
+                RmiID id = (RmiID)proxy.GetType().Assembly.GetType(proxy.GetType().Namespace + ".Common").GetField(call.Name).GetValue(null);
+                Assert.Equal(new[] { call.Name + " " + id, call.Name + " " + id }, profiled);
                 for (int i = 2; i < args.Length; i++)
                     Assert.Equal(Describe(args[i]), Describe(received[i]));
             }

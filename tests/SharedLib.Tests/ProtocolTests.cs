@@ -31,6 +31,12 @@ namespace SharedLib.Tests
             Loopback.CheckEveryCall(new sollatra.Proxy(), new sollatra.Stub());
         }
 
+        [Fact]
+        public void EveryZoneRequestReachesTheZoneServer()
+        {
+            Loopback.CheckEveryCall(new evdevan.Proxy(), new evdevan.Stub());
+        }
+
         /// <summary>
         /// A stub leaves a message it doesn't know where it was, and the host reports a message
         /// that no stub takes.
@@ -38,7 +44,7 @@ namespace SharedLib.Tests
         [Fact]
         public void AMessageNoStubKnowsIsLeftUnreadAndReported()
         {
-            RmiStub[] stubs = { new u2auth.Stub(), new syrenia.Stub(), new u2chat.Stub(), new sollatra.Stub() };
+            RmiStub[] stubs = { new u2auth.Stub(), new syrenia.Stub(), new u2chat.Stub(), new sollatra.Stub(), new evdevan.Stub() };
             foreach (RmiStub stub in stubs)
             {
                 Message msg = new Message();
