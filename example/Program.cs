@@ -7,6 +7,7 @@ using Nettention.Proud;
 class Program
 {
     const int ZoneId = 101;
+    const int Channel = 1;
 
     static int Main(string[] args)
     {
@@ -39,12 +40,16 @@ class Program
         // server to client
         syrenia.Proxy authReplyProxy = new syrenia.Proxy();
         sollatra.Proxy chatReplyProxy = new sollatra.Proxy();
+        dorromex.Proxy zoneReplyProxy = new dorromex.Proxy();
         server.Attach(authReplyProxy);
         server.Attach(chatReplyProxy);
+        server.Attach(zoneReplyProxy);
         syrenia.Stub authReplyStub = new syrenia.Stub();
         sollatra.Stub chatReplyStub = new sollatra.Stub();
+        dorromex.Stub zoneReplyStub = new dorromex.Stub();
         client.Attach(authReplyStub);
         client.Attach(chatReplyStub);
+        client.Attach(zoneReplyStub);
 
         authStub.Req_AccountAuth = (remote, rmiContext, receivedEmail, pw) =>
         {
@@ -77,6 +82,22 @@ class Program
         zoneStub.Req_ZoneEnter = (remote, rmiContext, zoneId) =>
         {
             Console.WriteLine("server: Req_ZoneEnter from host {0}: zone {1}", (int)remote, zoneId);
+            zoneReplyProxy.Ack_ZoneEnter(remote, new RmiContext(), eResult.Success, zoneId, Channel);
+            ZonePlayerData player = new ZonePlayerData();
+            player._playerName = email;
+            player._playerLv = 1;
+            Vector3 position = new Vector3 { x = 120.5f, y = 0f, z = -42f };
+            return zoneReplyProxy.Info_ZonePlayerEnter(remote, new RmiContext(), player, position, 90f);
+        };
+        zoneReplyStub.Ack_ZoneEnter = (remote, rmiContext, ret, zoneId, channel) =>
+        {
+            Console.WriteLine("client: Ack_ZoneEnter: {0}, zone {1}, channel {2}", ret, zoneId, channel);
+            return true;
+        };
+        zoneReplyStub.Info_ZonePlayerEnter = (remote, rmiContext, player, position, direction) =>
+        {
+            Console.WriteLine("client: Info_ZonePlayerEnter: {0} (level {1}) at ({2}, {3}, {4}) facing {5}",
+                player._playerName, player._playerLv, position.x, position.y, position.z, direction);
             return true;
         };
 

@@ -7,7 +7,7 @@ namespace dorromex
 	/// Sends server-to-client notifications. Every message has two overloads, one for a single host
 	/// and one for an array of hosts, and both must write identical bytes.
 	/// </summary>
-	public class Proxy : Nettention.Proud.RmiProxy
+	public partial class Proxy : Nettention.Proud.RmiProxy
 	{
 	
 		/// <summary>

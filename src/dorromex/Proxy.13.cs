@@ -11,7 +11,7 @@ namespace dorromex
             // same way as the core's other messages. If the two differed, the receiver would
             // misread the message.
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.RmiID_Info_EntranceLimitation);
+			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_EntranceLimitation);
 			// The RMI ID is written before any payload so the receiver can choose the handler
 			// before reading the body. If the payload were written first, every field the receiver
 			// reads would be shifted.
@@ -22,19 +22,19 @@ namespace dorromex
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, tZoneJoinCooltime);
 			// The name and the ID passed here must refer to the same RMI. The caller gets
 			// RmiSend's result unchanged.
-			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_EntranceLimitation, Common.RmiID_Info_EntranceLimitation);
+			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_EntranceLimitation, Common.Info_EntranceLimitation);
 		}
 
         public bool Info_FlatSum_List(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext,System.Collections.Generic.List<LibCommon.FlatSumData> list)
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.RmiID_Info_FlatSum_List);
+			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_FlatSum_List);
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, list);
 			// A single recipient is wrapped in a one-element array so both overloads go through
 			// the same RmiSend call.
-			return RmiSend(new Nettention.Proud.HostID[1] { remote },rmiContext, __msg, RmiName_Info_FlatSum_List, Common.RmiID_Info_FlatSum_List);
+			return RmiSend(new Nettention.Proud.HostID[1] { remote },rmiContext, __msg, RmiName_Info_FlatSum_List, Common.Info_FlatSum_List);
 		}
 		/// <summary>
 		/// The group overload builds the same bytes as the single-recipient one. Keep the two in
@@ -44,10 +44,10 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.RmiID_Info_FlatSum_List);
+			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_FlatSum_List);
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, list);
-			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_FlatSum_List, Common.RmiID_Info_FlatSum_List);
+			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_FlatSum_List, Common.Info_FlatSum_List);
 		}
 
         /// <summary>
@@ -58,19 +58,19 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.RmiID_Info_FlatSum_Add);
+			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_FlatSum_Add);
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
-			return RmiSend(new Nettention.Proud.HostID[1] { remote },rmiContext, __msg, RmiName_Info_FlatSum_Add, Common.RmiID_Info_FlatSum_Add);
+			return RmiSend(new Nettention.Proud.HostID[1] { remote },rmiContext, __msg, RmiName_Info_FlatSum_Add, Common.Info_FlatSum_Add);
 		}
 		public bool Info_FlatSum_Add(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext,LibCommon.FlatSumData data)
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.RmiID_Info_FlatSum_Add);
+			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_FlatSum_Add);
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
-			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_FlatSum_Add, Common.RmiID_Info_FlatSum_Add);
+			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_FlatSum_Add, Common.Info_FlatSum_Add);
 		}
 
         /// <summary>
@@ -81,19 +81,19 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.RmiID_Info_FlatSum_Del);
+			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_FlatSum_Del);
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
-			return RmiSend(new Nettention.Proud.HostID[1] { remote },rmiContext, __msg, RmiName_Info_FlatSum_Del, Common.RmiID_Info_FlatSum_Del);
+			return RmiSend(new Nettention.Proud.HostID[1] { remote },rmiContext, __msg, RmiName_Info_FlatSum_Del, Common.Info_FlatSum_Del);
 		}
 		public bool Info_FlatSum_Del(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext,LibCommon.FlatSumData data)
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.RmiID_Info_FlatSum_Del);
+			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_FlatSum_Del);
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
-			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_FlatSum_Del, Common.RmiID_Info_FlatSum_Del);
+			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_FlatSum_Del, Common.Info_FlatSum_Del);
 		}
 
         // 이용자 VIP 정보
@@ -101,19 +101,19 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.RmiID_Info_Vip);
+			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_Vip);
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, pData);
-			return RmiSend(new Nettention.Proud.HostID[1] { remote },rmiContext, __msg, RmiName_Info_Vip, Common.RmiID_Info_Vip);
+			return RmiSend(new Nettention.Proud.HostID[1] { remote },rmiContext, __msg, RmiName_Info_Vip, Common.Info_Vip);
 		}
 		public bool Info_Vip(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext,LibCommon.VipData pData)
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.RmiID_Info_Vip);
+			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_Vip);
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, pData);
-			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_Vip, Common.RmiID_Info_Vip);
+			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_Vip, Common.Info_Vip);
 		}
 
         // VIP 보상
@@ -121,21 +121,21 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.RmiID_Ack_Vip_Reward);
+			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Ack_Vip_Reward);
 			__msg.Write(__rmiID);
 			// The result enum is written with the enum marshaler, not the game-play one. The
 			// reader must use the matching marshaler or the value is misread.
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(new Nettention.Proud.HostID[1] { remote },rmiContext, __msg, RmiName_Ack_Vip_Reward, Common.RmiID_Ack_Vip_Reward);
+			return RmiSend(new Nettention.Proud.HostID[1] { remote },rmiContext, __msg, RmiName_Ack_Vip_Reward, Common.Ack_Vip_Reward);
 		}
 		public bool Ack_Vip_Reward(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext,LibCommon.eResult ret)
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.RmiID_Ack_Vip_Reward);
+			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Ack_Vip_Reward);
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes,rmiContext, __msg, RmiName_Ack_Vip_Reward, Common.RmiID_Ack_Vip_Reward);
+			return RmiSend(remotes,rmiContext, __msg, RmiName_Ack_Vip_Reward, Common.Ack_Vip_Reward);
 		}
 
         // 클라이언트 제어 정보
@@ -143,19 +143,19 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.RmiID_Info_Client_Control_Info);
+			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_Client_Control_Info);
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, pInfo);
-			return RmiSend(new Nettention.Proud.HostID[1] { remote },rmiContext, __msg, RmiName_Info_Client_Control_Info, Common.RmiID_Info_Client_Control_Info);
+			return RmiSend(new Nettention.Proud.HostID[1] { remote },rmiContext, __msg, RmiName_Info_Client_Control_Info, Common.Info_Client_Control_Info);
 		}
 		public bool Info_Client_Control_Info(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext,LibCommon.ClientControlInfo pInfo)
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.RmiID_Info_Client_Control_Info);
+			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_Client_Control_Info);
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, pInfo);
-			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_Client_Control_Info, Common.RmiID_Info_Client_Control_Info);
+			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_Client_Control_Info, Common.Info_Client_Control_Info);
 		}
 
 
@@ -164,21 +164,21 @@ namespace dorromex
         {
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-            Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.RmiID_Info_System_Noti);
+            Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_System_Noti);
             __msg.Write(__rmiID);
             // Like the reward ack, the notice carries only a result enum, written with the enum
             // marshaler.
             LibCommon.MarshalerC2S_Enum.Write(__msg, res);
-            return RmiSend(new Nettention.Proud.HostID[1] { remote }, rmiContext, __msg, RmiName_Info_System_Noti, Common.RmiID_Info_System_Noti);
+            return RmiSend(new Nettention.Proud.HostID[1] { remote }, rmiContext, __msg, RmiName_Info_System_Noti, Common.Info_System_Noti);
         }
         public bool Info_System_Noti(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res)
         {
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-            Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.RmiID_Info_System_Noti);
+            Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_System_Noti);
             __msg.Write(__rmiID);
             LibCommon.MarshalerC2S_Enum.Write(__msg, res);
-            return RmiSend(remotes, rmiContext, __msg, RmiName_Info_System_Noti, Common.RmiID_Info_System_Noti);
+            return RmiSend(remotes, rmiContext, __msg, RmiName_Info_System_Noti, Common.Info_System_Noti);
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace dorromex
 			// The packet mode is taken from the core for every message rather than set here. This
 			// keeps every packet this proxy builds in the mode its core uses.
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_HPPotion_Use;
+			RmiID __rmiID = Common.Ack_HPPotion_Use;
 			// The RmiID is always written first. The receiver reads it to choose a handler before
 			// it reads any field, so nothing may be written ahead of it. The same order is kept in
 			// every method here.
@@ -46,7 +46,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_GamePlay_Resurrection;
+			RmiID __rmiID = Common.Ack_GamePlay_Resurrection;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_Enum.Write(__msg, costType);
@@ -65,7 +65,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_GamePlay_Resurrection;
+			RmiID __rmiID = Common.Ack_GamePlay_Resurrection;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_Enum.Write(__msg, costType);
@@ -84,7 +84,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_GamePlay_ShipStat;
+			RmiID __rmiID = Common.Ack_GamePlay_ShipStat;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_GamePlay.Write(__msg, listData);
@@ -100,7 +100,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_GamePlay_ShipStat;
+			RmiID __rmiID = Common.Ack_GamePlay_ShipStat;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_GamePlay.Write(__msg, listData);
@@ -121,7 +121,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_GamePlay_ActorStat;
+			RmiID __rmiID = Common.Ack_GamePlay_ActorStat;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, actorTableId);
@@ -141,7 +141,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_GamePlay_ActorStat;
+			RmiID __rmiID = Common.Ack_GamePlay_ActorStat;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, actorTableId);
@@ -163,7 +163,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_FloatingBox_Search;
+			RmiID __rmiID = Common.Ack_FloatingBox_Search;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_Enum.Write(__msg, type);
@@ -181,7 +181,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_FloatingBox_Search;
+			RmiID __rmiID = Common.Ack_FloatingBox_Search;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_Enum.Write(__msg, type);
@@ -201,7 +201,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Title_Gain;
+			RmiID __rmiID = Common.Ack_Title_Gain;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, titleId);
@@ -217,7 +217,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Title_Gain;
+			RmiID __rmiID = Common.Ack_Title_Gain;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, titleId);
@@ -232,7 +232,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Title_Equip;
+			RmiID __rmiID = Common.Ack_Title_Equip;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, titleId);
@@ -248,7 +248,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Title_Equip;
+			RmiID __rmiID = Common.Ack_Title_Equip;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, titleId);
@@ -265,7 +265,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Fishing_Start;
+			RmiID __rmiID = Common.Ack_Fishing_Start;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] remotes = { remote };
@@ -279,7 +279,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Fishing_Start;
+			RmiID __rmiID = Common.Ack_Fishing_Start;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			return base.RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Fishing_Start, __rmiID);
@@ -292,7 +292,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Fishing_End;
+			RmiID __rmiID = Common.Ack_Fishing_End;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] remotes = { remote };
@@ -306,7 +306,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Fishing_End;
+			RmiID __rmiID = Common.Ack_Fishing_End;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			return base.RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Fishing_End, __rmiID);
@@ -323,7 +323,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Fishing_GetReward;
+			RmiID __rmiID = Common.Ack_Fishing_GetReward;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_GamePlay.Write(__msg, listData);
@@ -339,7 +339,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Fishing_GetReward;
+			RmiID __rmiID = Common.Ack_Fishing_GetReward;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_GamePlay.Write(__msg, listData);
@@ -359,7 +359,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Island_Enter;
+			RmiID __rmiID = Common.Ack_Island_Enter;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, worldMapInfoId);
@@ -376,7 +376,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Island_Enter;
+			RmiID __rmiID = Common.Ack_Island_Enter;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, worldMapInfoId);
@@ -394,7 +394,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Info_Daily_Event_Left_Sec;
+			RmiID __rmiID = Common.Info_Daily_Event_Left_Sec;
 			__msg.Write(__rmiID);
 			// The remaining time is written as a double, so a fractional part of a second is kept
 			// on the wire.
@@ -413,7 +413,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Info_Daily_Event_Left_Sec;
+			RmiID __rmiID = Common.Info_Daily_Event_Left_Sec;
 			__msg.Write(__rmiID);
 			Marshaler.Write(__msg, dLeftSec);
 			return base.RmiSend(remotes, rmiContext, __msg, RmiName_Info_Daily_Event_Left_Sec, __rmiID);
@@ -430,7 +430,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Info_Daily_Event_Swap;
+			RmiID __rmiID = Common.Info_Daily_Event_Swap;
 			__msg.Write(__rmiID);
 			MarshalerC2S_GamePlay.Write(__msg, tEvent);
 			HostID[] remotes = { remote };
@@ -443,7 +443,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Info_Daily_Event_Swap;
+			RmiID __rmiID = Common.Info_Daily_Event_Swap;
 			__msg.Write(__rmiID);
 			MarshalerC2S_GamePlay.Write(__msg, tEvent);
 			return base.RmiSend(remotes, rmiContext, __msg, RmiName_Info_Daily_Event_Swap, __rmiID);
@@ -458,7 +458,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Info_Daily_Event_Update;
+			RmiID __rmiID = Common.Info_Daily_Event_Update;
 			__msg.Write(__rmiID);
 			MarshalerC2S_GamePlay.Write(__msg, tEvent);
 			HostID[] remotes = { remote };
@@ -471,7 +471,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Info_Daily_Event_Update;
+			RmiID __rmiID = Common.Info_Daily_Event_Update;
 			__msg.Write(__rmiID);
 			MarshalerC2S_GamePlay.Write(__msg, tEvent);
 			return base.RmiSend(remotes, rmiContext, __msg, RmiName_Info_Daily_Event_Update, __rmiID);
@@ -486,7 +486,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Info_Daily_Event_Complete;
+			RmiID __rmiID = Common.Info_Daily_Event_Complete;
 			__msg.Write(__rmiID);
 			MarshalerC2S_GamePlay.Write(__msg, tEvent);
 			HostID[] remotes = { remote };
@@ -499,7 +499,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Info_Daily_Event_Complete;
+			RmiID __rmiID = Common.Info_Daily_Event_Complete;
 			__msg.Write(__rmiID);
 			MarshalerC2S_GamePlay.Write(__msg, tEvent);
 			return base.RmiSend(remotes, rmiContext, __msg, RmiName_Info_Daily_Event_Complete, __rmiID);
@@ -520,7 +520,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Rank_List2;
+			RmiID __rmiID = Common.Ack_Rank_List2;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_Enum.Write(__msg, category);
@@ -541,7 +541,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Rank_List2;
+			RmiID __rmiID = Common.Ack_Rank_List2;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_Enum.Write(__msg, category);
@@ -561,7 +561,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Trade_IslandInfo;
+			RmiID __rmiID = Common.Ack_Trade_IslandInfo;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_GamePlay.Write(__msg, info);
@@ -576,7 +576,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Trade_IslandInfo;
+			RmiID __rmiID = Common.Ack_Trade_IslandInfo;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_GamePlay.Write(__msg, info);
@@ -592,7 +592,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Trade_GoodsBuy;
+			RmiID __rmiID = Common.Ack_Trade_GoodsBuy;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] remotes = { remote };
@@ -605,7 +605,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Trade_GoodsBuy;
+			RmiID __rmiID = Common.Ack_Trade_GoodsBuy;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			return base.RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Trade_GoodsBuy, __rmiID);
@@ -617,7 +617,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Trade_GoodsSell;
+			RmiID __rmiID = Common.Ack_Trade_GoodsSell;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] remotes = { remote };
@@ -630,7 +630,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Trade_GoodsSell;
+			RmiID __rmiID = Common.Ack_Trade_GoodsSell;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			return base.RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Trade_GoodsSell, __rmiID);
@@ -647,7 +647,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Quest_Start;
+			RmiID __rmiID = Common.Ack_Quest_Start;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, questId);
@@ -662,7 +662,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Quest_Start;
+			RmiID __rmiID = Common.Ack_Quest_Start;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, questId);
@@ -676,7 +676,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Quest_Complete;
+			RmiID __rmiID = Common.Ack_Quest_Complete;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, questId);
@@ -691,7 +691,7 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-			RmiID __rmiID = RmiID.RmiID_Ack_Quest_Complete;
+			RmiID __rmiID = Common.Ack_Quest_Complete;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, questId);

@@ -39,7 +39,7 @@ namespace dorromex
 			HostID[] __remotes = new HostID[] { remote };
 			// The bool from RmiSend is returned unchanged, and nothing here retries or logs. The
 			// caller decides what a false result means.
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Quest_GetReward, (RmiID)12086);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Quest_GetReward, (RmiID)12086);
 		}
 
 		public bool Ack_Quest_GetReward(
@@ -57,7 +57,7 @@ namespace dorromex
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, questId);
 			// The message is built once and then handed to every host in the array.
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Quest_GetReward, (RmiID)12086);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Quest_GetReward, (RmiID)12086);
 		}
 
 		public bool Ack_Quest_Delete(
@@ -74,7 +74,7 @@ namespace dorromex
 			// two messages apart.
 			Marshaler.Write(__msg, questId);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Quest_Delete, (RmiID)12087);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Quest_Delete, (RmiID)12087);
 		}
 
 		public bool Ack_Quest_Delete(
@@ -88,7 +88,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12087;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, questId);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Quest_Delete, (RmiID)12087);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Quest_Delete, (RmiID)12087);
 		}
 
 		public bool Ack_Mail_Arrange(
@@ -106,7 +106,7 @@ namespace dorromex
 			// receiver must decode it with the matching reader.
 			MarshalerC2S_GamePlay.Write(__msg, tList);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Mail_Arrange, (RmiID)12088);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Mail_Arrange, (RmiID)12088);
 		}
 
 		public bool Ack_Mail_Arrange(
@@ -122,7 +122,7 @@ namespace dorromex
 			// The list is written as given whatever ret holds. Callers that have no entries still
 			// pass a list, since this method adds nothing of its own.
 			MarshalerC2S_GamePlay.Write(__msg, tList);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Mail_Arrange, (RmiID)12088);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Mail_Arrange, (RmiID)12088);
 		}
 
 		/// <summary>
@@ -140,7 +140,7 @@ namespace dorromex
 			// Nothing follows the result code, so the message ends here.
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Mail_GainItem, (RmiID)12089);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Mail_GainItem, (RmiID)12089);
 		}
 
 		public bool Ack_Mail_GainItem(
@@ -152,7 +152,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12089;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Mail_GainItem, (RmiID)12089);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Mail_GainItem, (RmiID)12089);
 		}
 
 		public bool Ack_Mail_Del(
@@ -165,7 +165,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12090;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Mail_Del, (RmiID)12090);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Mail_Del, (RmiID)12090);
 		}
 
 		public bool Ack_Mail_Del(
@@ -177,7 +177,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12090;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Mail_Del, (RmiID)12090);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Mail_Del, (RmiID)12090);
 		}
 
 		/// <summary>
@@ -195,7 +195,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12091;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Friend_Request, (RmiID)12091);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Friend_Request, (RmiID)12091);
 		}
 
 		public bool Ack_Friend_Request(
@@ -207,7 +207,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12091;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Friend_Request, (RmiID)12091);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Friend_Request, (RmiID)12091);
 		}
 
 		public bool Ack_Friend_RequestCancel(
@@ -220,7 +220,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12092;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Friend_RequestCancel, (RmiID)12092);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Friend_RequestCancel, (RmiID)12092);
 		}
 
 		public bool Ack_Friend_RequestCancel(
@@ -232,7 +232,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12092;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Friend_RequestCancel, (RmiID)12092);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Friend_RequestCancel, (RmiID)12092);
 		}
 
 		public bool Ack_Friend_Accept(
@@ -245,7 +245,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12093;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Friend_Accept, (RmiID)12093);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Friend_Accept, (RmiID)12093);
 		}
 
 		public bool Ack_Friend_Accept(
@@ -257,7 +257,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12093;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Friend_Accept, (RmiID)12093);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Friend_Accept, (RmiID)12093);
 		}
 
 		public bool Ack_Friend_Delete(
@@ -270,7 +270,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12094;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Friend_Delete, (RmiID)12094);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Friend_Delete, (RmiID)12094);
 		}
 
 		public bool Ack_Friend_Delete(
@@ -282,7 +282,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12094;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Friend_Delete, (RmiID)12094);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Friend_Delete, (RmiID)12094);
 		}
 
 		public bool Ack_Guild_Create(
@@ -295,7 +295,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12095;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Guild_Create, (RmiID)12095);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_Create, (RmiID)12095);
 		}
 
 		public bool Ack_Guild_Create(
@@ -307,7 +307,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12095;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Guild_Create, (RmiID)12095);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_Create, (RmiID)12095);
 		}
 
 		public bool Ack_Guild_Delete(
@@ -320,7 +320,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12096;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Guild_Delete, (RmiID)12096);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_Delete, (RmiID)12096);
 		}
 
 		public bool Ack_Guild_Delete(
@@ -332,7 +332,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12096;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Guild_Delete, (RmiID)12096);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_Delete, (RmiID)12096);
 		}
 
 		public bool Ack_Guild_ChangeEmblem(
@@ -345,7 +345,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12097;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Guild_ChangeEmblem, (RmiID)12097);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_ChangeEmblem, (RmiID)12097);
 		}
 
 		public bool Ack_Guild_ChangeEmblem(
@@ -357,7 +357,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12097;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Guild_ChangeEmblem, (RmiID)12097);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_ChangeEmblem, (RmiID)12097);
 		}
 
 		public bool Ack_Guild_BuyEmblem(
@@ -370,7 +370,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12098;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Guild_BuyEmblem, (RmiID)12098);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_BuyEmblem, (RmiID)12098);
 		}
 
 		public bool Ack_Guild_BuyEmblem(
@@ -382,7 +382,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12098;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Guild_BuyEmblem, (RmiID)12098);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_BuyEmblem, (RmiID)12098);
 		}
 
 		public bool Ack_Guild_ChangeMaster(
@@ -395,7 +395,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12099;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Guild_ChangeMaster, (RmiID)12099);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_ChangeMaster, (RmiID)12099);
 		}
 
 		public bool Ack_Guild_ChangeMaster(
@@ -407,7 +407,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12099;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Guild_ChangeMaster, (RmiID)12099);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_ChangeMaster, (RmiID)12099);
 		}
 
 		/// <summary>
@@ -427,7 +427,7 @@ namespace dorromex
 			// whatever data holds.
 			MarshalerC2S_GamePlay.Write(__msg, data);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Guild_Info, (RmiID)12100);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_Info, (RmiID)12100);
 		}
 
 		public bool Ack_Guild_Info(
@@ -441,7 +441,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12100;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_GamePlay.Write(__msg, data);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Guild_Info, (RmiID)12100);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_Info, (RmiID)12100);
 		}
 
 		/// <summary>
@@ -460,7 +460,7 @@ namespace dorromex
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_GamePlay.Write(__msg, tList);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Guild_RandomList, (RmiID)12101);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_RandomList, (RmiID)12101);
 		}
 
 		public bool Ack_Guild_RandomList(
@@ -474,7 +474,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12101;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_GamePlay.Write(__msg, tList);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Guild_RandomList, (RmiID)12101);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_RandomList, (RmiID)12101);
 		}
 
 		/// <summary>
@@ -491,7 +491,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12102;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_GuildMember_Join, (RmiID)12102);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Join, (RmiID)12102);
 		}
 
 		public bool Ack_GuildMember_Join(
@@ -503,7 +503,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12102;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_GuildMember_Join, (RmiID)12102);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Join, (RmiID)12102);
 		}
 
 		public bool Ack_GuildMember_Leave(
@@ -516,7 +516,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12103;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_GuildMember_Leave, (RmiID)12103);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Leave, (RmiID)12103);
 		}
 
 		public bool Ack_GuildMember_Leave(
@@ -528,7 +528,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12103;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_GuildMember_Leave, (RmiID)12103);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Leave, (RmiID)12103);
 		}
 
 		public bool Ack_GuildMember_Banish(
@@ -541,7 +541,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12104;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_GuildMember_Banish, (RmiID)12104);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Banish, (RmiID)12104);
 		}
 
 		public bool Ack_GuildMember_Banish(
@@ -553,7 +553,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12104;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_GuildMember_Banish, (RmiID)12104);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Banish, (RmiID)12104);
 		}
 
 		public bool Ack_GuildMember_Accept(
@@ -566,7 +566,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12105;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_GuildMember_Accept, (RmiID)12105);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Accept, (RmiID)12105);
 		}
 
 		public bool Ack_GuildMember_Accept(
@@ -578,7 +578,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12105;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_GuildMember_Accept, (RmiID)12105);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Accept, (RmiID)12105);
 		}
 
 		/// <summary>
@@ -595,7 +595,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12106;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Party_Invite, (RmiID)12106);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Party_Invite, (RmiID)12106);
 		}
 
 		public bool Ack_Party_Invite(
@@ -607,7 +607,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12106;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Party_Invite, (RmiID)12106);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Party_Invite, (RmiID)12106);
 		}
 
 		public bool Ack_Party_InviteCancel(
@@ -620,7 +620,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12107;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Party_InviteCancel, (RmiID)12107);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Party_InviteCancel, (RmiID)12107);
 		}
 
 		public bool Ack_Party_InviteCancel(
@@ -632,7 +632,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12107;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Party_InviteCancel, (RmiID)12107);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Party_InviteCancel, (RmiID)12107);
 		}
 
 		public bool Ack_Party_Accept(
@@ -645,7 +645,7 @@ namespace dorromex
 			RmiID __rmiID = (RmiID)12108;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, this.RmiName_Ack_Party_Accept, (RmiID)12108);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Party_Accept, (RmiID)12108);
 		}
 
 		public bool Ack_Party_Accept(
@@ -657,7 +657,7 @@ namespace dorromex
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			RmiID __rmiID = (RmiID)12108;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, this.RmiName_Ack_Party_Accept, (RmiID)12108);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Party_Accept, (RmiID)12108);
 		}
 
 	}

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using RmiID = dorromex.Common;
 
 namespace dorromex {
 public partial class Proxy : Nettention.Proud.RmiProxy

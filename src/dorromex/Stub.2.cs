@@ -1,3 +1,5 @@
+using Nettention.Proud;
+
 namespace dorromex
 {
 public partial class Stub : Nettention.Proud.RmiStub

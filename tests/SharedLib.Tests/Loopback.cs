@@ -50,26 +50,34 @@ namespace SharedLib.Tests
             Values values = new Values();
             foreach (MethodInfo call in calls)
             {
-                profiled.Clear();
                 ParameterInfo[] parameters = call.GetParameters();
                 object[] args = new object[parameters.Length];
-                args[0] = receiver.HostID;
                 args[1] = new RmiContext();
                 for (int i = 2; i < args.Length; i++)
                     args[i] = values.Make(parameters[i].ParameterType);
+                RmiID id = (RmiID)proxy.GetType().Assembly.GetType(proxy.GetType().Namespace + ".Common").GetField(call.Name).GetValue(null);
 
                 object[] received = null;
                 FieldInfo handler = stub.GetType().GetField(call.Name);
                 Assert.True(handler != null, call.Name + " has no handler field");
                 handler.SetValue(stub, Handler(handler.FieldType, got => { received = got; return true; }));
 
-                Assert.True((bool)call.Invoke(proxy, args), call.Name + " was not sent");
-                Assert.True(received != null, call.Name + " did not reach its handler");
-                Assert.Equal(sender.HostID, received[0]);
-                RmiID id = (RmiID)proxy.GetType().Assembly.GetType(proxy.GetType().Namespace + ".Common").GetField(call.Name).GetValue(null);
-                Assert.Equal(new[] { call.Name + " " + id, call.Name + " " + id }, profiled);
-                for (int i = 2; i < args.Length; i++)
-                    Assert.Equal(Describe(args[i]), Describe(received[i]));
+                // The one-host and the many-host overloads send the same message.
+                Type[] manyHostSignature = parameters.Select(p => p.ParameterType).ToArray();
+                manyHostSignature[0] = typeof(HostID[]);
+                MethodInfo manyHostCall = proxy.GetType().GetMethod(call.Name, manyHostSignature);
+                foreach (var (overload, remote) in new[] { (call, (object)receiver.HostID), (manyHostCall, new[] { receiver.HostID }) })
+                {
+                    received = null;
+                    profiled.Clear();
+                    args[0] = remote;
+                    Assert.True((bool)overload.Invoke(proxy, args), call.Name + " was not sent");
+                    Assert.True(received != null, call.Name + " did not reach its handler");
+                    Assert.Equal(sender.HostID, received[0]);
+                    Assert.Equal(new[] { call.Name + " " + id, call.Name + " " + id }, profiled);
+                    for (int i = 2; i < args.Length; i++)
+                        Assert.Equal(Describe(args[i]), Describe(received[i]));
+                }
             }
             Assert.Empty(reports);
         }

@@ -37,6 +37,12 @@ namespace SharedLib.Tests
             Loopback.CheckEveryCall(new evdevan.Proxy(), new evdevan.Stub());
         }
 
+        [Fact]
+        public void EveryZoneReplyReachesTheClient()
+        {
+            Loopback.CheckEveryCall(new dorromex.Proxy(), new dorromex.Stub());
+        }
+
         /// <summary>
         /// A stub leaves a message it doesn't know where it was, and the host reports a message
         /// that no stub takes.
@@ -44,7 +50,7 @@ namespace SharedLib.Tests
         [Fact]
         public void AMessageNoStubKnowsIsLeftUnreadAndReported()
         {
-            RmiStub[] stubs = { new u2auth.Stub(), new syrenia.Stub(), new u2chat.Stub(), new sollatra.Stub(), new evdevan.Stub() };
+            RmiStub[] stubs = { new u2auth.Stub(), new syrenia.Stub(), new u2chat.Stub(), new sollatra.Stub(), new evdevan.Stub(), new dorromex.Stub() };
             foreach (RmiStub stub in stubs)
             {
                 Message msg = new Message();
