@@ -81,7 +81,6 @@ namespace Nettention.Proud
             }
             RmiID rmiID;
             pa.ReadOnlyMessage.Read(out rmiID);
-            pa.ReadOnlyMessage.ReadOffset = 0;
             Report("no stub takes message " + (ushort)rmiID + " from host " + (int)sender);
         }
 
