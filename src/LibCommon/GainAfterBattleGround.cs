@@ -15,10 +15,11 @@ namespace LibCommon
 		}
 
 		/// <summary>
-		/// Copies only the reward. m_iKillCount is not copied.
+		/// Copies the kill count and the reward.
 		/// </summary>
 		public void CopyFrom(GainAfterBattleGround src)
 		{
+			this.m_iKillCount = src.m_iKillCount;
 			this.m_pReward.CopyFrom(src.m_pReward);
 		}
 

@@ -187,7 +187,7 @@ namespace SharedLib.Tests
         [Fact]
         public void GainExpIsTheDropOfItem10004()
         {
-            GainAfterBattleGround gain = new GainAfterBattleGround();
+            GainAfterBattleGround gain = new GainAfterBattleGround { m_iKillCount = 5 };
             Assert.Null(gain.GetGainExp());
             gain.m_pReward._dropItemList.Add(new DropItem { dropItemId = 1, dropItemQty = 3 });
             gain.m_pReward._dropItemList.Add(new DropItem { dropItemId = 10004, dropItemQty = 250 });
@@ -197,6 +197,7 @@ namespace SharedLib.Tests
             gain.Clear();
             Assert.Null(gain.GetGainExp());
             Assert.Equal(250, copy.GetGainExp().dropItemQty);
+            Assert.Equal(5, copy.m_iKillCount);
 
             GainAfterDeckActorAttack deck = new GainAfterDeckActorAttack();
             deck.CopyFrom(new GainAfterDeckActorAttack { m_lTargetId = 7, m_pReward = copy.m_pReward });
