@@ -24,7 +24,7 @@ namespace syrenia
 			// The ID written at the head of the message must equal the one passed to RmiSend (2001
 			// here). The receiver picks its handler by this number, so changing one without the
 			// other sends the fields to the wrong handler.
-			Nettention.Proud.RmiID rmiID = (Nettention.Proud.RmiID)2001;
+			Nettention.Proud.RmiID rmiID = Common.Ack_AccountCreate;
 			msg.Write(rmiID);
 			// Fields follow the ID in this exact order: ret, then email. The receiving side reads
 			// them back in the same order with no field names, so reordering, inserting or
@@ -35,7 +35,7 @@ namespace syrenia
 			// RmiSend call.
 			HostID[] remotes = new HostID[1];
 			remotes[0] = remote;
-			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountCreate,(Nettention.Proud.RmiID)2001);
+			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountCreate,Common.Ack_AccountCreate);
 		}
 		
 		/// <summary>
@@ -46,11 +46,11 @@ namespace syrenia
 		{
 			Message msg=new Nettention.Proud.Message();
 			msg.SimplePacketMode=base.core.IsSimplePacketMode();
-			Nettention.Proud.RmiID rmiID = (Nettention.Proud.RmiID)2001;
+			Nettention.Proud.RmiID rmiID = Common.Ack_AccountCreate;
 			msg.Write(rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(msg,ret);
 			Nettention.Proud.Marshaler.Write(msg,email);
-			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountCreate,(Nettention.Proud.RmiID)2001);
+			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountCreate,Common.Ack_AccountCreate);
 		}
 
 		
@@ -62,24 +62,24 @@ namespace syrenia
 			msg.SimplePacketMode=base.core.IsSimplePacketMode();
 			// Account deletion uses ID 2002 with the same ret, email layout as account creation.
 			// Only the ID tells the two replies apart.
-			Nettention.Proud.RmiID rmiID = (Nettention.Proud.RmiID)2002;
+			Nettention.Proud.RmiID rmiID = Common.Ack_AccountDelete;
 			msg.Write(rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(msg,ret);
 			Nettention.Proud.Marshaler.Write(msg,email);
 			HostID[] remotes = new HostID[1];
 			remotes[0] = remote;
-			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountDelete,(Nettention.Proud.RmiID)2002);
+			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountDelete,Common.Ack_AccountDelete);
 		}
 		
 		public bool Ack_AccountDelete(HostID[] remotes,RmiContext rmiContext , LibCommon.eResult ret, string email ) 
 		{
 			Message msg=new Nettention.Proud.Message();
 			msg.SimplePacketMode=base.core.IsSimplePacketMode();
-			Nettention.Proud.RmiID rmiID = (Nettention.Proud.RmiID)2002;
+			Nettention.Proud.RmiID rmiID = Common.Ack_AccountDelete;
 			msg.Write(rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(msg,ret);
 			Nettention.Proud.Marshaler.Write(msg,email);
-			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountDelete,(Nettention.Proud.RmiID)2002);
+			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountDelete,Common.Ack_AccountDelete);
 		}
 
 		
@@ -89,7 +89,7 @@ namespace syrenia
 		{
 			Message msg=new Nettention.Proud.Message();
 			msg.SimplePacketMode=base.core.IsSimplePacketMode();
-			Nettention.Proud.RmiID rmiID = (Nettention.Proud.RmiID)2003;
+			Nettention.Proud.RmiID rmiID = Common.Ack_AccountAuth;
 			msg.Write(rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(msg,ret);
 			Nettention.Proud.Marshaler.Write(msg,email);
@@ -97,19 +97,19 @@ namespace syrenia
 			Nettention.Proud.Marshaler.Write(msg,pw);
 			HostID[] remotes = new HostID[1];
 			remotes[0] = remote;
-			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountAuth,(Nettention.Proud.RmiID)2003);
+			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountAuth,Common.Ack_AccountAuth);
 		}
 		
 		public bool Ack_AccountAuth(HostID[] remotes,RmiContext rmiContext , LibCommon.eResult ret, string email, string pw ) 
 		{
 			Message msg=new Nettention.Proud.Message();
 			msg.SimplePacketMode=base.core.IsSimplePacketMode();
-			Nettention.Proud.RmiID rmiID = (Nettention.Proud.RmiID)2003;
+			Nettention.Proud.RmiID rmiID = Common.Ack_AccountAuth;
 			msg.Write(rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(msg,ret);
 			Nettention.Proud.Marshaler.Write(msg,email);
 			Nettention.Proud.Marshaler.Write(msg,pw);
-			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountAuth,(Nettention.Proud.RmiID)2003);
+			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountAuth,Common.Ack_AccountAuth);
 		}
 
 		
@@ -119,7 +119,7 @@ namespace syrenia
 		{
 			Message msg=new Nettention.Proud.Message();
 			msg.SimplePacketMode=base.core.IsSimplePacketMode();
-			Nettention.Proud.RmiID rmiID = (Nettention.Proud.RmiID)2004;
+			Nettention.Proud.RmiID rmiID = Common.Ack_AccountAuthGoogle;
 			msg.Write(rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(msg,ret);
 			Nettention.Proud.Marshaler.Write(msg,email);
@@ -130,21 +130,21 @@ namespace syrenia
 			Nettention.Proud.Marshaler.Write(msg,errDecription);
 			HostID[] remotes = new HostID[1];
 			remotes[0] = remote;
-			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountAuthGoogle,(Nettention.Proud.RmiID)2004);
+			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountAuthGoogle,Common.Ack_AccountAuthGoogle);
 		}
 		
 		public bool Ack_AccountAuthGoogle(HostID[] remotes,RmiContext rmiContext , LibCommon.eResult ret, string email, string authcode, string errCode, string errDecription ) 
 		{
 			Message msg=new Nettention.Proud.Message();
 			msg.SimplePacketMode=base.core.IsSimplePacketMode();
-			Nettention.Proud.RmiID rmiID = (Nettention.Proud.RmiID)2004;
+			Nettention.Proud.RmiID rmiID = Common.Ack_AccountAuthGoogle;
 			msg.Write(rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(msg,ret);
 			Nettention.Proud.Marshaler.Write(msg,email);
 			Nettention.Proud.Marshaler.Write(msg,authcode);
 			Nettention.Proud.Marshaler.Write(msg,errCode);
 			Nettention.Proud.Marshaler.Write(msg,errDecription);
-			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountAuthGoogle,(Nettention.Proud.RmiID)2004);
+			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountAuthGoogle,Common.Ack_AccountAuthGoogle);
 		}
 
 		
@@ -154,7 +154,7 @@ namespace syrenia
 		{
 			Message msg=new Nettention.Proud.Message();
 			msg.SimplePacketMode=base.core.IsSimplePacketMode();
-			Nettention.Proud.RmiID rmiID = (Nettention.Proud.RmiID)2005;
+			Nettention.Proud.RmiID rmiID = Common.Ack_AccountAuthIos;
 			msg.Write(rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(msg,ret);
 			Nettention.Proud.Marshaler.Write(msg,email);
@@ -164,21 +164,21 @@ namespace syrenia
 			Nettention.Proud.Marshaler.Write(msg,errDecription);
 			HostID[] remotes = new HostID[1];
 			remotes[0] = remote;
-			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountAuthIos,(Nettention.Proud.RmiID)2005);
+			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountAuthIos,Common.Ack_AccountAuthIos);
 		}
 		
 		public bool Ack_AccountAuthIos(HostID[] remotes,RmiContext rmiContext , LibCommon.eResult ret, string email, string authcode, string errCode, string errDecription ) 
 		{
 			Message msg=new Nettention.Proud.Message();
 			msg.SimplePacketMode=base.core.IsSimplePacketMode();
-			Nettention.Proud.RmiID rmiID = (Nettention.Proud.RmiID)2005;
+			Nettention.Proud.RmiID rmiID = Common.Ack_AccountAuthIos;
 			msg.Write(rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(msg,ret);
 			Nettention.Proud.Marshaler.Write(msg,email);
 			Nettention.Proud.Marshaler.Write(msg,authcode);
 			Nettention.Proud.Marshaler.Write(msg,errCode);
 			Nettention.Proud.Marshaler.Write(msg,errDecription);
-			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountAuthIos,(Nettention.Proud.RmiID)2005);
+			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_AccountAuthIos,Common.Ack_AccountAuthIos);
 		}
 
 		
@@ -188,7 +188,7 @@ namespace syrenia
 		{
 			Message msg=new Nettention.Proud.Message();
 			msg.SimplePacketMode=base.core.IsSimplePacketMode();
-			Nettention.Proud.RmiID rmiID = (Nettention.Proud.RmiID)2006;
+			Nettention.Proud.RmiID rmiID = Common.Ack_ServerGroupList;
 			msg.Write(rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(msg,ret);
 			// The list goes through MarshalerC2S_GamePlay rather than the enum marshaler used for
@@ -196,18 +196,18 @@ namespace syrenia
 			LibCommon.MarshalerC2S_GamePlay.Write(msg,listInfo);
 			HostID[] remotes = new HostID[1];
 			remotes[0] = remote;
-			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_ServerGroupList,(Nettention.Proud.RmiID)2006);
+			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_ServerGroupList,Common.Ack_ServerGroupList);
 		}
 		
 		public bool Ack_ServerGroupList(HostID[] remotes,RmiContext rmiContext , LibCommon.eResult ret, LibCommon.List_ServerGroupInfo listInfo ) 
 		{
 			Message msg=new Nettention.Proud.Message();
 			msg.SimplePacketMode=base.core.IsSimplePacketMode();
-			Nettention.Proud.RmiID rmiID = (Nettention.Proud.RmiID)2006;
+			Nettention.Proud.RmiID rmiID = Common.Ack_ServerGroupList;
 			msg.Write(rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(msg,ret);
 			LibCommon.MarshalerC2S_GamePlay.Write(msg,listInfo);
-			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_ServerGroupList,(Nettention.Proud.RmiID)2006);
+			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_ServerGroupList,Common.Ack_ServerGroupList);
 		}
 
 		
@@ -217,7 +217,7 @@ namespace syrenia
 		{
 			Message msg=new Nettention.Proud.Message();
 			msg.SimplePacketMode=base.core.IsSimplePacketMode();
-			Nettention.Proud.RmiID rmiID = (Nettention.Proud.RmiID)2007;
+			Nettention.Proud.RmiID rmiID = Common.Ack_ServerGroupSelect;
 			msg.Write(rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(msg,ret);
 			// The ticket is marshaled with MarshalerC2S_GamePlay after ret. It is the last field
@@ -225,18 +225,18 @@ namespace syrenia
 			LibCommon.MarshalerC2S_GamePlay.Write(msg,ticket);
 			HostID[] remotes = new HostID[1];
 			remotes[0] = remote;
-			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_ServerGroupSelect,(Nettention.Proud.RmiID)2007);
+			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_ServerGroupSelect,Common.Ack_ServerGroupSelect);
 		}
 		
 		public bool Ack_ServerGroupSelect(HostID[] remotes,RmiContext rmiContext , LibCommon.eResult ret, LibCommon.GameTicket ticket ) 
 		{
 			Message msg=new Nettention.Proud.Message();
 			msg.SimplePacketMode=base.core.IsSimplePacketMode();
-			Nettention.Proud.RmiID rmiID = (Nettention.Proud.RmiID)2007;
+			Nettention.Proud.RmiID rmiID = Common.Ack_ServerGroupSelect;
 			msg.Write(rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(msg,ret);
 			LibCommon.MarshalerC2S_GamePlay.Write(msg,ticket);
-			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_ServerGroupSelect,(Nettention.Proud.RmiID)2007);
+			return this.RmiSend(remotes,rmiContext,msg,RmiName_Ack_ServerGroupSelect,Common.Ack_ServerGroupSelect);
 		}
 
 		
@@ -246,23 +246,23 @@ namespace syrenia
 		{
 			Message msg=new Nettention.Proud.Message();
 			msg.SimplePacketMode=base.core.IsSimplePacketMode();
-			Nettention.Proud.RmiID rmiID = (Nettention.Proud.RmiID)2008;
+			Nettention.Proud.RmiID rmiID = Common.Info_Disconnect;
 			msg.Write(rmiID);
 			// This message carries only the result code, and nothing follows it.
 			LibCommon.MarshalerC2S_Enum.Write(msg,ret);
 			HostID[] remotes = new HostID[1];
 			remotes[0] = remote;
-			return this.RmiSend(remotes,rmiContext,msg,RmiName_Info_Disconnect,(Nettention.Proud.RmiID)2008);
+			return this.RmiSend(remotes,rmiContext,msg,RmiName_Info_Disconnect,Common.Info_Disconnect);
 		}
 		
 		public bool Info_Disconnect(HostID[] remotes,RmiContext rmiContext , LibCommon.eResult ret ) 
 		{
 			Message msg=new Nettention.Proud.Message();
 			msg.SimplePacketMode=base.core.IsSimplePacketMode();
-			Nettention.Proud.RmiID rmiID = (Nettention.Proud.RmiID)2008;
+			Nettention.Proud.RmiID rmiID = Common.Info_Disconnect;
 			msg.Write(rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(msg,ret);
-			return this.RmiSend(remotes,rmiContext,msg,RmiName_Info_Disconnect,(Nettention.Proud.RmiID)2008);
+			return this.RmiSend(remotes,rmiContext,msg,RmiName_Info_Disconnect,Common.Info_Disconnect);
 		}
 
 		

@@ -45,7 +45,7 @@ namespace syrenia
 			{
 			// The ids 2001 to 2008 must agree with the sending side, since each payload is read
 			// purely by position.
-			case (Nettention.Proud.RmiID)2001://Ack_AccountCreate
+			case Common.Ack_AccountCreate:
 				{
 					Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 					rmiContext.sentFrom = pa.RemoteHostID;
@@ -71,13 +71,13 @@ namespace syrenia
 						// example a result and an email give "value,email,".
 						strNotify += ret.ToString()+",";
 						strNotify += email.ToString()+",";
-						NotifyCallFromStub((Nettention.Proud.RmiID)2001,RmiName_Ack_AccountCreate,strNotify);
+						NotifyCallFromStub(Common.Ack_AccountCreate,RmiName_Ack_AccountCreate,strNotify);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary __summary = new Nettention.Proud.BeforeRmiSummary();
-						__summary.rmiID = (Nettention.Proud.RmiID)2001;
+						__summary.rmiID = Common.Ack_AccountCreate;
 						__summary.rmiName = RmiName_Ack_AccountCreate;
 						__summary.hostID = __sentFrom;
 						__summary.hostTag = hostTag;
@@ -96,7 +96,7 @@ namespace syrenia
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary __summary = new Nettention.Proud.AfterRmiSummary();
-						__summary.rmiID = (Nettention.Proud.RmiID)2001;
+						__summary.rmiID = Common.Ack_AccountCreate;
 						__summary.rmiName = RmiName_Ack_AccountCreate;
 						__summary.hostID = __sentFrom;
 						__summary.hostTag = hostTag;
@@ -106,7 +106,7 @@ namespace syrenia
 
 				}
 				break;
-			case (Nettention.Proud.RmiID)2002://Ack_AccountDelete
+			case Common.Ack_AccountDelete:
 				{
 					Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 					rmiContext.sentFrom = pa.RemoteHostID;
@@ -126,13 +126,13 @@ namespace syrenia
 						string strNotify = "";
 						strNotify += ret.ToString()+",";
 						strNotify += email.ToString()+",";
-						NotifyCallFromStub((Nettention.Proud.RmiID)2002,RmiName_Ack_AccountDelete,strNotify);
+						NotifyCallFromStub(Common.Ack_AccountDelete,RmiName_Ack_AccountDelete,strNotify);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary __summary = new Nettention.Proud.BeforeRmiSummary();
-						__summary.rmiID = (Nettention.Proud.RmiID)2002;
+						__summary.rmiID = Common.Ack_AccountDelete;
 						__summary.rmiName = RmiName_Ack_AccountDelete;
 						__summary.hostID = __sentFrom;
 						__summary.hostTag = hostTag;
@@ -147,7 +147,7 @@ namespace syrenia
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary __summary = new Nettention.Proud.AfterRmiSummary();
-						__summary.rmiID = (Nettention.Proud.RmiID)2002;
+						__summary.rmiID = Common.Ack_AccountDelete;
 						__summary.rmiName = RmiName_Ack_AccountDelete;
 						__summary.hostID = __sentFrom;
 						__summary.hostTag = hostTag;
@@ -157,7 +157,7 @@ namespace syrenia
 
 				}
 				break;
-			case (Nettention.Proud.RmiID)2003://Ack_AccountAuth
+			case Common.Ack_AccountAuth:
 				{
 					Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 					rmiContext.sentFrom = pa.RemoteHostID;
@@ -182,13 +182,13 @@ namespace syrenia
 						// The password is masked as "***" so that it never reaches the notify
 						// text.
 						strNotify += "***,";
-						NotifyCallFromStub((Nettention.Proud.RmiID)2003,RmiName_Ack_AccountAuth,strNotify);
+						NotifyCallFromStub(Common.Ack_AccountAuth,RmiName_Ack_AccountAuth,strNotify);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary __summary = new Nettention.Proud.BeforeRmiSummary();
-						__summary.rmiID = (Nettention.Proud.RmiID)2003;
+						__summary.rmiID = Common.Ack_AccountAuth;
 						__summary.rmiName = RmiName_Ack_AccountAuth;
 						__summary.hostID = __sentFrom;
 						__summary.hostTag = hostTag;
@@ -203,7 +203,7 @@ namespace syrenia
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary __summary = new Nettention.Proud.AfterRmiSummary();
-						__summary.rmiID = (Nettention.Proud.RmiID)2003;
+						__summary.rmiID = Common.Ack_AccountAuth;
 						__summary.rmiName = RmiName_Ack_AccountAuth;
 						__summary.hostID = __sentFrom;
 						__summary.hostTag = hostTag;
@@ -213,7 +213,7 @@ namespace syrenia
 
 				}
 				break;
-			case (Nettention.Proud.RmiID)2004://Ack_AccountAuthGoogle
+			case Common.Ack_AccountAuthGoogle:
 				{
 					Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 					rmiContext.sentFrom = pa.RemoteHostID;
@@ -246,13 +246,13 @@ namespace syrenia
 						strNotify += "***,";
 						strNotify += errCode.ToString()+",";
 						strNotify += errDecription.ToString()+",";
-						NotifyCallFromStub((Nettention.Proud.RmiID)2004,RmiName_Ack_AccountAuthGoogle,strNotify);
+						NotifyCallFromStub(Common.Ack_AccountAuthGoogle,RmiName_Ack_AccountAuthGoogle,strNotify);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary __summary = new Nettention.Proud.BeforeRmiSummary();
-						__summary.rmiID = (Nettention.Proud.RmiID)2004;
+						__summary.rmiID = Common.Ack_AccountAuthGoogle;
 						__summary.rmiName = RmiName_Ack_AccountAuthGoogle;
 						__summary.hostID = __sentFrom;
 						__summary.hostTag = hostTag;
@@ -267,7 +267,7 @@ namespace syrenia
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary __summary = new Nettention.Proud.AfterRmiSummary();
-						__summary.rmiID = (Nettention.Proud.RmiID)2004;
+						__summary.rmiID = Common.Ack_AccountAuthGoogle;
 						__summary.rmiName = RmiName_Ack_AccountAuthGoogle;
 						__summary.hostID = __sentFrom;
 						__summary.hostTag = hostTag;
@@ -277,7 +277,7 @@ namespace syrenia
 
 				}
 				break;
-			case (Nettention.Proud.RmiID)2005://Ack_AccountAuthIos
+			case Common.Ack_AccountAuthIos:
 				{
 					Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 					rmiContext.sentFrom = pa.RemoteHostID;
@@ -306,13 +306,13 @@ namespace syrenia
 						strNotify += "***,";
 						strNotify += errCode.ToString()+",";
 						strNotify += errDecription.ToString()+",";
-						NotifyCallFromStub((Nettention.Proud.RmiID)2005,RmiName_Ack_AccountAuthIos,strNotify);
+						NotifyCallFromStub(Common.Ack_AccountAuthIos,RmiName_Ack_AccountAuthIos,strNotify);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary __summary = new Nettention.Proud.BeforeRmiSummary();
-						__summary.rmiID = (Nettention.Proud.RmiID)2005;
+						__summary.rmiID = Common.Ack_AccountAuthIos;
 						__summary.rmiName = RmiName_Ack_AccountAuthIos;
 						__summary.hostID = __sentFrom;
 						__summary.hostTag = hostTag;
@@ -327,7 +327,7 @@ namespace syrenia
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary __summary = new Nettention.Proud.AfterRmiSummary();
-						__summary.rmiID = (Nettention.Proud.RmiID)2005;
+						__summary.rmiID = Common.Ack_AccountAuthIos;
 						__summary.rmiName = RmiName_Ack_AccountAuthIos;
 						__summary.hostID = __sentFrom;
 						__summary.hostTag = hostTag;
@@ -337,7 +337,7 @@ namespace syrenia
 
 				}
 				break;
-			case (Nettention.Proud.RmiID)2006://Ack_ServerGroupList
+			case Common.Ack_ServerGroupList:
 				{
 					Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 					rmiContext.sentFrom = pa.RemoteHostID;
@@ -359,13 +359,13 @@ namespace syrenia
 						string strNotify = "";
 						strNotify += ret.ToString()+",";
 						strNotify += listInfo.ToString()+",";
-						NotifyCallFromStub((Nettention.Proud.RmiID)2006,RmiName_Ack_ServerGroupList,strNotify);
+						NotifyCallFromStub(Common.Ack_ServerGroupList,RmiName_Ack_ServerGroupList,strNotify);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary __summary = new Nettention.Proud.BeforeRmiSummary();
-						__summary.rmiID = (Nettention.Proud.RmiID)2006;
+						__summary.rmiID = Common.Ack_ServerGroupList;
 						__summary.rmiName = RmiName_Ack_ServerGroupList;
 						__summary.hostID = __sentFrom;
 						__summary.hostTag = hostTag;
@@ -380,7 +380,7 @@ namespace syrenia
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary __summary = new Nettention.Proud.AfterRmiSummary();
-						__summary.rmiID = (Nettention.Proud.RmiID)2006;
+						__summary.rmiID = Common.Ack_ServerGroupList;
 						__summary.rmiName = RmiName_Ack_ServerGroupList;
 						__summary.hostID = __sentFrom;
 						__summary.hostTag = hostTag;
@@ -390,7 +390,7 @@ namespace syrenia
 
 				}
 				break;
-			case (Nettention.Proud.RmiID)2007://Ack_ServerGroupSelect
+			case Common.Ack_ServerGroupSelect:
 				{
 					Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 					rmiContext.sentFrom = pa.RemoteHostID;
@@ -410,13 +410,13 @@ namespace syrenia
 						string strNotify = "";
 						strNotify += ret.ToString()+",";
 						strNotify += ticket.ToString()+",";
-						NotifyCallFromStub((Nettention.Proud.RmiID)2007,RmiName_Ack_ServerGroupSelect,strNotify);
+						NotifyCallFromStub(Common.Ack_ServerGroupSelect,RmiName_Ack_ServerGroupSelect,strNotify);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary __summary = new Nettention.Proud.BeforeRmiSummary();
-						__summary.rmiID = (Nettention.Proud.RmiID)2007;
+						__summary.rmiID = Common.Ack_ServerGroupSelect;
 						__summary.rmiName = RmiName_Ack_ServerGroupSelect;
 						__summary.hostID = __sentFrom;
 						__summary.hostTag = hostTag;
@@ -431,7 +431,7 @@ namespace syrenia
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary __summary = new Nettention.Proud.AfterRmiSummary();
-						__summary.rmiID = (Nettention.Proud.RmiID)2007;
+						__summary.rmiID = Common.Ack_ServerGroupSelect;
 						__summary.rmiName = RmiName_Ack_ServerGroupSelect;
 						__summary.hostID = __sentFrom;
 						__summary.hostTag = hostTag;
@@ -441,7 +441,7 @@ namespace syrenia
 
 				}
 				break;
-			case (Nettention.Proud.RmiID)2008://Info_Disconnect
+			case Common.Info_Disconnect:
 				{
 					Nettention.Proud.RmiContext rmiContext = new Nettention.Proud.RmiContext();
 					rmiContext.sentFrom = pa.RemoteHostID;
@@ -459,13 +459,13 @@ namespace syrenia
 					{
 						string strNotify = "";
 						strNotify += ret.ToString()+",";
-						NotifyCallFromStub((Nettention.Proud.RmiID)2008,RmiName_Info_Disconnect,strNotify);
+						NotifyCallFromStub(Common.Info_Disconnect,RmiName_Info_Disconnect,strNotify);
 					}
 
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.BeforeRmiSummary __summary = new Nettention.Proud.BeforeRmiSummary();
-						__summary.rmiID = (Nettention.Proud.RmiID)2008;
+						__summary.rmiID = Common.Info_Disconnect;
 						__summary.rmiName = RmiName_Info_Disconnect;
 						__summary.hostID = __sentFrom;
 						__summary.hostTag = hostTag;
@@ -480,7 +480,7 @@ namespace syrenia
 					if(enableStubProfiling)
 					{
 						Nettention.Proud.AfterRmiSummary __summary = new Nettention.Proud.AfterRmiSummary();
-						__summary.rmiID = (Nettention.Proud.RmiID)2008;
+						__summary.rmiID = Common.Info_Disconnect;
 						__summary.rmiName = RmiName_Info_Disconnect;
 						__summary.hostID = __sentFrom;
 						__summary.hostTag = hostTag;
