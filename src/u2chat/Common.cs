@@ -10,14 +10,11 @@ namespace u2chat
 		public const Nettention.Proud.RmiID req_party_id_set_u_c = (Nettention.Proud.RmiID)21002;
 		public const Nettention.Proud.RmiID req_guild_id_set_u_c = (Nettention.Proud.RmiID)21003;
 		public const Nettention.Proud.RmiID Req_GamePlay_Chat = (Nettention.Proud.RmiID)21004;
-		/// <summary>
-		/// This list must hold the same values as the constants above.
-		/// </summary>
 		public static Nettention.Proud.RmiID[] RmiIDList = new Nettention.Proud.RmiID[]{
-			(Nettention.Proud.RmiID)21001,
-			(Nettention.Proud.RmiID)21002,
-			(Nettention.Proud.RmiID)21003,
-			(Nettention.Proud.RmiID)21004,
+			req_player_info_set_u_c,
+			req_party_id_set_u_c,
+			req_guild_id_set_u_c,
+			Req_GamePlay_Chat,
 		};
 	}
 }

@@ -22,7 +22,7 @@ namespace u2chat
             __msg.SimplePacketMode = this.core.IsSimplePacketMode();
             // The ID is written before any argument, and it must equal the matching case in
             // Stub.ProcessReceivedMessage.
-            RmiID __msgid=(RmiID)21001;
+            RmiID __msgid=Common.req_player_info_set_u_c;
             __msg.Write(__msgid);
             // The stub reads the arguments in this exact order: name, guild, party. Guild and
             // party are both int, so swapping them would not fail. It would only deliver the two
@@ -42,7 +42,7 @@ namespace u2chat
         {
             Message __msg=new Message();
             __msg.SimplePacketMode = this.core.IsSimplePacketMode();
-            RmiID __msgid=(RmiID)21001;
+            RmiID __msgid=Common.req_player_info_set_u_c;
             __msg.Write(__msgid);
             Marshaler.Write(__msg, pPlayerName);
             Marshaler.Write(__msg, iGuildId);
@@ -55,7 +55,7 @@ namespace u2chat
         {
             Message __msg=new Message();
             __msg.SimplePacketMode = this.core.IsSimplePacketMode();
-            RmiID __msgid=(RmiID)21002;
+            RmiID __msgid=Common.req_party_id_set_u_c;
             __msg.Write(__msgid);
             Marshaler.Write(__msg, iPartyId);
 
@@ -68,7 +68,7 @@ namespace u2chat
         {
             Message __msg=new Message();
             __msg.SimplePacketMode = this.core.IsSimplePacketMode();
-            RmiID __msgid=(RmiID)21002;
+            RmiID __msgid=Common.req_party_id_set_u_c;
             __msg.Write(__msgid);
             Marshaler.Write(__msg, iPartyId);
 
@@ -79,7 +79,7 @@ namespace u2chat
         {
             Message __msg=new Message();
             __msg.SimplePacketMode = this.core.IsSimplePacketMode();
-            RmiID __msgid=(RmiID)21003;
+            RmiID __msgid=Common.req_guild_id_set_u_c;
             __msg.Write(__msgid);
             Marshaler.Write(__msg, iGuildId);
 
@@ -92,7 +92,7 @@ namespace u2chat
         {
             Message __msg=new Message();
             __msg.SimplePacketMode = this.core.IsSimplePacketMode();
-            RmiID __msgid=(RmiID)21003;
+            RmiID __msgid=Common.req_guild_id_set_u_c;
             __msg.Write(__msgid);
             Marshaler.Write(__msg, iGuildId);
 
@@ -103,7 +103,7 @@ namespace u2chat
         {
             Message __msg=new Message();
             __msg.SimplePacketMode = this.core.IsSimplePacketMode();
-            RmiID __msgid=(RmiID)21004;
+            RmiID __msgid=Common.Req_GamePlay_Chat;
             __msg.Write(__msgid);
             // The enum must go through LibCommon.MarshalerC2S_Enum on both sides, because the stub
             // reads it back with the same marshaler.
@@ -120,7 +120,7 @@ namespace u2chat
         {
             Message __msg=new Message();
             __msg.SimplePacketMode = this.core.IsSimplePacketMode();
-            RmiID __msgid=(RmiID)21004;
+            RmiID __msgid=Common.Req_GamePlay_Chat;
             __msg.Write(__msgid);
             LibCommon.MarshalerC2S_Enum.Write(__msg, chatType);
             Marshaler.Write(__msg, recvName);

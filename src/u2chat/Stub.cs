@@ -31,7 +31,7 @@ namespace u2chat
             HostID remote = pa.RemoteHostID;
             // An unknown sender only raises a warning. The message is still read and dispatched
             // below.
-            if (remote == (HostID)0)
+            if (remote == HostID.HostID_None)
             {
                 // You can't accept P2P message from the unknown client.
                 ShowUnknownHostIDWarning(remote);
@@ -41,7 +41,7 @@ namespace u2chat
             // The start offset is saved so the read position can be rolled back when this stub
             // does not take the message.
             int __messageOffset = __msg.ReadOffset;
-            RmiID __rmiID=(RmiID)0;
+            RmiID __rmiID=RmiID.RmiID_None;
             if(!__msg.Read(out __rmiID)) // receive RMI ID
             {
                 // If the ID cannot be read, the offset is restored and false is returned, leaving
@@ -54,7 +54,7 @@ namespace u2chat
             // sides use the same number.
             switch (__rmiID)
             {
-            case (RmiID)21001:
+            case Common.req_player_info_set_u_c:
                 {
                     RmiContext __rmiContext=new RmiContext();
                     __rmiContext.sentFrom = pa.RemoteHostID;
@@ -83,13 +83,13 @@ namespace u2chat
                         debugString+=pPlayerName.ToString()+",";
                         debugString+=iGuildId.ToString()+",";
                         debugString+=iPartyId.ToString()+",";
-                        NotifyCallFromStub((RmiID)21001, RmiName_req_player_info_set_u_c, debugString);
+                        NotifyCallFromStub(Common.req_player_info_set_u_c, RmiName_req_player_info_set_u_c, debugString);
                     }
 
                     if (enableStubProfiling)
                     {
                         BeforeRmiSummary summary = new BeforeRmiSummary();
-                        summary.rmiID = (RmiID)21001;
+                        summary.rmiID = Common.req_player_info_set_u_c;
                         summary.rmiName = RmiName_req_player_info_set_u_c;
                         summary.hostID = remote;
                         summary.hostTag = hostTag;
@@ -105,7 +105,7 @@ namespace u2chat
                     if (enableStubProfiling)
                     {
                         AfterRmiSummary summary = new AfterRmiSummary();
-                        summary.rmiID = (RmiID)21001;
+                        summary.rmiID = Common.req_player_info_set_u_c;
                         summary.rmiName = RmiName_req_player_info_set_u_c;
                         summary.hostID = remote;
                         summary.hostTag = hostTag;
@@ -115,7 +115,7 @@ namespace u2chat
 
                 }
                 break;
-            case (RmiID)21002:
+            case Common.req_party_id_set_u_c:
                 {
                     RmiContext __rmiContext=new RmiContext();
                     __rmiContext.sentFrom = pa.RemoteHostID;
@@ -132,13 +132,13 @@ namespace u2chat
                     {
                         string debugString = "";
                         debugString+=iPartyId.ToString()+",";
-                        NotifyCallFromStub((RmiID)21002, RmiName_req_party_id_set_u_c, debugString);
+                        NotifyCallFromStub(Common.req_party_id_set_u_c, RmiName_req_party_id_set_u_c, debugString);
                     }
 
                     if (enableStubProfiling)
                     {
                         BeforeRmiSummary summary = new BeforeRmiSummary();
-                        summary.rmiID = (RmiID)21002;
+                        summary.rmiID = Common.req_party_id_set_u_c;
                         summary.rmiName = RmiName_req_party_id_set_u_c;
                         summary.hostID = remote;
                         summary.hostTag = hostTag;
@@ -151,7 +151,7 @@ namespace u2chat
                     if (enableStubProfiling)
                     {
                         AfterRmiSummary summary = new AfterRmiSummary();
-                        summary.rmiID = (RmiID)21002;
+                        summary.rmiID = Common.req_party_id_set_u_c;
                         summary.rmiName = RmiName_req_party_id_set_u_c;
                         summary.hostID = remote;
                         summary.hostTag = hostTag;
@@ -161,7 +161,7 @@ namespace u2chat
 
                 }
                 break;
-            case (RmiID)21003:
+            case Common.req_guild_id_set_u_c:
                 {
                     RmiContext __rmiContext=new RmiContext();
                     __rmiContext.sentFrom = pa.RemoteHostID;
@@ -178,13 +178,13 @@ namespace u2chat
                     {
                         string debugString = "";
                         debugString+=iGuildId.ToString()+",";
-                        NotifyCallFromStub((RmiID)21003, RmiName_req_guild_id_set_u_c, debugString);
+                        NotifyCallFromStub(Common.req_guild_id_set_u_c, RmiName_req_guild_id_set_u_c, debugString);
                     }
 
                     if (enableStubProfiling)
                     {
                         BeforeRmiSummary summary = new BeforeRmiSummary();
-                        summary.rmiID = (RmiID)21003;
+                        summary.rmiID = Common.req_guild_id_set_u_c;
                         summary.rmiName = RmiName_req_guild_id_set_u_c;
                         summary.hostID = remote;
                         summary.hostTag = hostTag;
@@ -197,7 +197,7 @@ namespace u2chat
                     if (enableStubProfiling)
                     {
                         AfterRmiSummary summary = new AfterRmiSummary();
-                        summary.rmiID = (RmiID)21003;
+                        summary.rmiID = Common.req_guild_id_set_u_c;
                         summary.rmiName = RmiName_req_guild_id_set_u_c;
                         summary.hostID = remote;
                         summary.hostTag = hostTag;
@@ -207,7 +207,7 @@ namespace u2chat
 
                 }
                 break;
-            case (RmiID)21004:
+            case Common.Req_GamePlay_Chat:
                 {
                     RmiContext __rmiContext=new RmiContext();
                     __rmiContext.sentFrom = pa.RemoteHostID;
@@ -233,13 +233,13 @@ namespace u2chat
                         debugString+=chatType.ToString()+",";
                         debugString+=recvName.ToString()+",";
                         debugString+=chatMessage.ToString()+",";
-                        NotifyCallFromStub((RmiID)21004, RmiName_Req_GamePlay_Chat, debugString);
+                        NotifyCallFromStub(Common.Req_GamePlay_Chat, RmiName_Req_GamePlay_Chat, debugString);
                     }
 
                     if (enableStubProfiling)
                     {
                         BeforeRmiSummary summary = new BeforeRmiSummary();
-                        summary.rmiID = (RmiID)21004;
+                        summary.rmiID = Common.Req_GamePlay_Chat;
                         summary.rmiName = RmiName_Req_GamePlay_Chat;
                         summary.hostID = remote;
                         summary.hostTag = hostTag;
@@ -252,7 +252,7 @@ namespace u2chat
                     if (enableStubProfiling)
                     {
                         AfterRmiSummary summary = new AfterRmiSummary();
-                        summary.rmiID = (RmiID)21004;
+                        summary.rmiID = Common.Req_GamePlay_Chat;
                         summary.rmiName = RmiName_Req_GamePlay_Chat;
                         summary.hostID = remote;
                         summary.hostTag = hostTag;
