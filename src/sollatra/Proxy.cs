@@ -28,7 +28,7 @@ namespace sollatra
 			msg_.SimplePacketMode = core.IsSimplePacketMode();
 			// 22001 to 22007 identify the calls on the wire, and the receiving stub dispatches on
 			// them. A number changed on only one side sends the payload to the wrong handler.
-			RmiID rmiId = (RmiID)22001;
+			RmiID rmiId = Common.res_player_info_set_c_u;
 			// The ID goes first and the arguments follow in parameter order. The reader must take
 			// them in exactly this order.
 			msg_.Write(rmiId);
@@ -45,7 +45,7 @@ namespace sollatra
 		{
 			Message msg_ = new Message();
 			msg_.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID rmiId = (RmiID)22001;
+			RmiID rmiId = Common.res_player_info_set_c_u;
 			msg_.Write(rmiId);
 			LibCommon.MarshalerC2S_Enum.Write(msg_, res);
 	
@@ -55,7 +55,7 @@ namespace sollatra
 		{
 			Message msg_ = new Message();
 			msg_.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID rmiId = (RmiID)22002;
+			RmiID rmiId = Common.res_party_id_set_c_u;
 			msg_.Write(rmiId);
 			LibCommon.MarshalerC2S_Enum.Write(msg_, res);
 	
@@ -67,7 +67,7 @@ namespace sollatra
 		{
 			Message msg_ = new Message();
 			msg_.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID rmiId = (RmiID)22002;
+			RmiID rmiId = Common.res_party_id_set_c_u;
 			msg_.Write(rmiId);
 			LibCommon.MarshalerC2S_Enum.Write(msg_, res);
 	
@@ -77,7 +77,7 @@ namespace sollatra
 		{
 			Message msg_ = new Message();
 			msg_.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID rmiId = (RmiID)22003;
+			RmiID rmiId = Common.res_guild_id_set_c_u;
 			msg_.Write(rmiId);
 			LibCommon.MarshalerC2S_Enum.Write(msg_, res);
 	
@@ -89,7 +89,7 @@ namespace sollatra
 		{
 			Message msg_ = new Message();
 			msg_.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID rmiId = (RmiID)22003;
+			RmiID rmiId = Common.res_guild_id_set_c_u;
 			msg_.Write(rmiId);
 			LibCommon.MarshalerC2S_Enum.Write(msg_, res);
 	
@@ -99,7 +99,7 @@ namespace sollatra
 		{
 			Message msg_ = new Message();
 			msg_.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID rmiId = (RmiID)22004;
+			RmiID rmiId = Common.Ack_GamePlay_Chat;
 			msg_.Write(rmiId);
 			LibCommon.MarshalerC2S_Enum.Write(msg_, ret);
 			LibCommon.MarshalerC2S_Enum.Write(msg_, chatType);
@@ -112,7 +112,7 @@ namespace sollatra
 		{
 			Message msg_ = new Message();
 			msg_.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID rmiId = (RmiID)22004;
+			RmiID rmiId = Common.Ack_GamePlay_Chat;
 			msg_.Write(rmiId);
 			LibCommon.MarshalerC2S_Enum.Write(msg_, ret);
 			LibCommon.MarshalerC2S_Enum.Write(msg_, chatType);
@@ -123,7 +123,7 @@ namespace sollatra
 		{
 			Message msg_ = new Message();
 			msg_.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID rmiId = (RmiID)22005;
+			RmiID rmiId = Common.Info_GamePlay_Chat;
 			msg_.Write(rmiId);
 			LibCommon.MarshalerC2S_Enum.Write(msg_, chatType);
 			// Three strings are written in a row with nothing to tell them apart. Swapping
@@ -140,7 +140,7 @@ namespace sollatra
 		{
 			Message msg_ = new Message();
 			msg_.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID rmiId = (RmiID)22005;
+			RmiID rmiId = Common.Info_GamePlay_Chat;
 			msg_.Write(rmiId);
 			LibCommon.MarshalerC2S_Enum.Write(msg_, chatType);
 			Nettention.Proud.Marshaler.Write(msg_, sendName);
@@ -153,7 +153,7 @@ namespace sollatra
 		{
 			Message msg_ = new Message();
 			msg_.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID rmiId = (RmiID)22006;
+			RmiID rmiId = Common.Info_SystemMessage;
 			msg_.Write(rmiId);
 			// listArg is written after both keys by the GamePlay marshaler, not the ProudNet one,
 			// so its layout follows that marshaler.
@@ -169,7 +169,7 @@ namespace sollatra
 		{
 			Message msg_ = new Message();
 			msg_.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID rmiId = (RmiID)22006;
+			RmiID rmiId = Common.Info_SystemMessage;
 			msg_.Write(rmiId);
 			Nettention.Proud.Marshaler.Write(msg_, titleKey);
 			Nettention.Proud.Marshaler.Write(msg_, msgKey);
@@ -181,7 +181,7 @@ namespace sollatra
 		{
 			Message msg_ = new Message();
 			msg_.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID rmiId = (RmiID)22007;
+			RmiID rmiId = Common.Info_Reservated_Msg;
 			msg_.Write(rmiId);
 			// The language comes before the two keys here, unlike Info_SystemMessage, so the two
 			// calls cannot share one reader.
@@ -198,7 +198,7 @@ namespace sollatra
 		{
 			Message msg_ = new Message();
 			msg_.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID rmiId = (RmiID)22007;
+			RmiID rmiId = Common.Info_Reservated_Msg;
 			msg_.Write(rmiId);
 			LibCommon.MarshalerC2S_Enum.Write(msg_, eLang);
 			Nettention.Proud.Marshaler.Write(msg_, titleKey);
@@ -211,7 +211,7 @@ namespace sollatra
 
 
 		/// <summary>
-		/// The IDs reported for this proxy come from Common.RmiIDList, not from the numbers written
+		/// The IDs reported for this proxy come from Common.RmiIDList, not from the IDs written
 		/// in the methods above. Keep the two in step.
 		/// </summary>
 		public override RmiID[] GetRmiIDList()

@@ -149,7 +149,7 @@ namespace sollatra
 			{
 				switch( rmiID)
 				{
-					case (RmiID)22001:
+					case Common.res_player_info_set_c_u:
 					{
 						Nettention.Proud.RmiContext rmiContext=new Nettention.Proud.RmiContext();
 						rmiContext.sentFrom = pa.RemoteHostID;
@@ -172,13 +172,13 @@ namespace sollatra
 						{
 							string strNotifyCallFromStub = "";
 							strNotifyCallFromStub+=res.ToString()+",";
-							NotifyCallFromStub((RmiID)22001, RmiName_res_player_info_set_c_u, strNotifyCallFromStub );
+							NotifyCallFromStub(Common.res_player_info_set_c_u, RmiName_res_player_info_set_c_u, strNotifyCallFromStub );
 						}
 
 						if(enableStubProfiling) 
 						{
 							Nettention.Proud.BeforeRmiSummary __summary=new Nettention.Proud.BeforeRmiSummary();
-							__summary.rmiID = (RmiID)22001;
+							__summary.rmiID = Common.res_player_info_set_c_u;
 							__summary.rmiName = RmiName_res_player_info_set_c_u;
 							__summary.hostID = remote;
 							__summary.hostTag = hostTag;
@@ -198,7 +198,7 @@ namespace sollatra
 						if(enableStubProfiling) 
 						{
 							Nettention.Proud.AfterRmiSummary __summary=new Nettention.Proud.AfterRmiSummary();
-							__summary.rmiID = (RmiID)22001;
+							__summary.rmiID = Common.res_player_info_set_c_u;
 							__summary.rmiName = RmiName_res_player_info_set_c_u;
 							__summary.hostID = remote;
 							__summary.hostTag = hostTag;
@@ -208,7 +208,7 @@ namespace sollatra
 
 					}
 					break;
-					case (RmiID)22002:
+					case Common.res_party_id_set_c_u:
 					{
 						Nettention.Proud.RmiContext rmiContext=new Nettention.Proud.RmiContext();
 						rmiContext.sentFrom = pa.RemoteHostID;
@@ -225,13 +225,13 @@ namespace sollatra
 						{
 							string strNotifyCallFromStub = "";
 							strNotifyCallFromStub+=res.ToString()+",";
-							NotifyCallFromStub((RmiID)22002, RmiName_res_party_id_set_c_u, strNotifyCallFromStub );
+							NotifyCallFromStub(Common.res_party_id_set_c_u, RmiName_res_party_id_set_c_u, strNotifyCallFromStub );
 						}
 
 						if(enableStubProfiling) 
 						{
 							Nettention.Proud.BeforeRmiSummary __summary=new Nettention.Proud.BeforeRmiSummary();
-							__summary.rmiID = (RmiID)22002;
+							__summary.rmiID = Common.res_party_id_set_c_u;
 							__summary.rmiName = RmiName_res_party_id_set_c_u;
 							__summary.hostID = remote;
 							__summary.hostTag = hostTag;
@@ -247,7 +247,7 @@ namespace sollatra
 						if(enableStubProfiling) 
 						{
 							Nettention.Proud.AfterRmiSummary __summary=new Nettention.Proud.AfterRmiSummary();
-							__summary.rmiID = (RmiID)22002;
+							__summary.rmiID = Common.res_party_id_set_c_u;
 							__summary.rmiName = RmiName_res_party_id_set_c_u;
 							__summary.hostID = remote;
 							__summary.hostTag = hostTag;
@@ -257,7 +257,7 @@ namespace sollatra
 
 					}
 					break;
-					case (RmiID)22003:
+					case Common.res_guild_id_set_c_u:
 					{
 						Nettention.Proud.RmiContext rmiContext=new Nettention.Proud.RmiContext();
 						rmiContext.sentFrom = pa.RemoteHostID;
@@ -274,13 +274,13 @@ namespace sollatra
 						{
 							string strNotifyCallFromStub = "";
 							strNotifyCallFromStub+=res.ToString()+",";
-							NotifyCallFromStub((RmiID)22003, RmiName_res_guild_id_set_c_u, strNotifyCallFromStub );
+							NotifyCallFromStub(Common.res_guild_id_set_c_u, RmiName_res_guild_id_set_c_u, strNotifyCallFromStub );
 						}
 
 						if(enableStubProfiling) 
 						{
 							Nettention.Proud.BeforeRmiSummary __summary=new Nettention.Proud.BeforeRmiSummary();
-							__summary.rmiID = (RmiID)22003;
+							__summary.rmiID = Common.res_guild_id_set_c_u;
 							__summary.rmiName = RmiName_res_guild_id_set_c_u;
 							__summary.hostID = remote;
 							__summary.hostTag = hostTag;
@@ -296,7 +296,7 @@ namespace sollatra
 						if(enableStubProfiling) 
 						{
 							Nettention.Proud.AfterRmiSummary __summary=new Nettention.Proud.AfterRmiSummary();
-							__summary.rmiID = (RmiID)22003;
+							__summary.rmiID = Common.res_guild_id_set_c_u;
 							__summary.rmiName = RmiName_res_guild_id_set_c_u;
 							__summary.hostID = remote;
 							__summary.hostTag = hostTag;
@@ -306,7 +306,7 @@ namespace sollatra
 
 					}
 					break;
-					case (RmiID)22004:
+					case Common.Ack_GamePlay_Chat:
 					{
 						Nettention.Proud.RmiContext rmiContext=new Nettention.Proud.RmiContext();
 						rmiContext.sentFrom = pa.RemoteHostID;
@@ -328,13 +328,13 @@ namespace sollatra
 							string strNotifyCallFromStub = "";
 							strNotifyCallFromStub+=ret.ToString()+",";
 							strNotifyCallFromStub+=chatType.ToString()+",";
-							NotifyCallFromStub((RmiID)22004, RmiName_Ack_GamePlay_Chat, strNotifyCallFromStub );
+							NotifyCallFromStub(Common.Ack_GamePlay_Chat, RmiName_Ack_GamePlay_Chat, strNotifyCallFromStub );
 						}
 
 						if(enableStubProfiling) 
 						{
 							Nettention.Proud.BeforeRmiSummary __summary=new Nettention.Proud.BeforeRmiSummary();
-							__summary.rmiID = (RmiID)22004;
+							__summary.rmiID = Common.Ack_GamePlay_Chat;
 							__summary.rmiName = RmiName_Ack_GamePlay_Chat;
 							__summary.hostID = remote;
 							__summary.hostTag = hostTag;
@@ -350,7 +350,7 @@ namespace sollatra
 						if(enableStubProfiling) 
 						{
 							Nettention.Proud.AfterRmiSummary __summary=new Nettention.Proud.AfterRmiSummary();
-							__summary.rmiID = (RmiID)22004;
+							__summary.rmiID = Common.Ack_GamePlay_Chat;
 							__summary.rmiName = RmiName_Ack_GamePlay_Chat;
 							__summary.hostID = remote;
 							__summary.hostTag = hostTag;
@@ -360,7 +360,7 @@ namespace sollatra
 
 					}
 					break;
-					case (RmiID)22005:
+					case Common.Info_GamePlay_Chat:
 					{
 						Nettention.Proud.RmiContext rmiContext=new Nettention.Proud.RmiContext();
 						rmiContext.sentFrom = pa.RemoteHostID;
@@ -390,13 +390,13 @@ namespace sollatra
 							strNotifyCallFromStub+=sendName.ToString()+",";
 							strNotifyCallFromStub+=recvName.ToString()+",";
 							strNotifyCallFromStub+=chatMessage.ToString()+",";
-							NotifyCallFromStub((RmiID)22005, RmiName_Info_GamePlay_Chat, strNotifyCallFromStub );
+							NotifyCallFromStub(Common.Info_GamePlay_Chat, RmiName_Info_GamePlay_Chat, strNotifyCallFromStub );
 						}
 
 						if(enableStubProfiling) 
 						{
 							Nettention.Proud.BeforeRmiSummary __summary=new Nettention.Proud.BeforeRmiSummary();
-							__summary.rmiID = (RmiID)22005;
+							__summary.rmiID = Common.Info_GamePlay_Chat;
 							__summary.rmiName = RmiName_Info_GamePlay_Chat;
 							__summary.hostID = remote;
 							__summary.hostTag = hostTag;
@@ -412,7 +412,7 @@ namespace sollatra
 						if(enableStubProfiling) 
 						{
 							Nettention.Proud.AfterRmiSummary __summary=new Nettention.Proud.AfterRmiSummary();
-							__summary.rmiID = (RmiID)22005;
+							__summary.rmiID = Common.Info_GamePlay_Chat;
 							__summary.rmiName = RmiName_Info_GamePlay_Chat;
 							__summary.hostID = remote;
 							__summary.hostTag = hostTag;
@@ -422,7 +422,7 @@ namespace sollatra
 
 					}
 					break;
-					case (RmiID)22006:
+					case Common.Info_SystemMessage:
 					{
 						Nettention.Proud.RmiContext rmiContext=new Nettention.Proud.RmiContext();
 						rmiContext.sentFrom = pa.RemoteHostID;
@@ -448,13 +448,13 @@ namespace sollatra
 							// List ToString prints the type name, not the items, so the debug line
 							// does not show the arguments.
 							strNotifyCallFromStub+=listArg.ToString()+",";
-							NotifyCallFromStub((RmiID)22006, RmiName_Info_SystemMessage, strNotifyCallFromStub );
+							NotifyCallFromStub(Common.Info_SystemMessage, RmiName_Info_SystemMessage, strNotifyCallFromStub );
 						}
 
 						if(enableStubProfiling) 
 						{
 							Nettention.Proud.BeforeRmiSummary __summary=new Nettention.Proud.BeforeRmiSummary();
-							__summary.rmiID = (RmiID)22006;
+							__summary.rmiID = Common.Info_SystemMessage;
 							__summary.rmiName = RmiName_Info_SystemMessage;
 							__summary.hostID = remote;
 							__summary.hostTag = hostTag;
@@ -470,7 +470,7 @@ namespace sollatra
 						if(enableStubProfiling) 
 						{
 							Nettention.Proud.AfterRmiSummary __summary=new Nettention.Proud.AfterRmiSummary();
-							__summary.rmiID = (RmiID)22006;
+							__summary.rmiID = Common.Info_SystemMessage;
 							__summary.rmiName = RmiName_Info_SystemMessage;
 							__summary.hostID = remote;
 							__summary.hostTag = hostTag;
@@ -480,7 +480,7 @@ namespace sollatra
 
 					}
 					break;
-					case (RmiID)22007:
+					case Common.Info_Reservated_Msg:
 					{
 						Nettention.Proud.RmiContext rmiContext=new Nettention.Proud.RmiContext();
 						rmiContext.sentFrom = pa.RemoteHostID;
@@ -508,13 +508,13 @@ namespace sollatra
 							strNotifyCallFromStub+=titleKey.ToString()+",";
 							strNotifyCallFromStub+=msgKey.ToString()+",";
 							strNotifyCallFromStub+=listArg.ToString()+",";
-							NotifyCallFromStub((RmiID)22007, RmiName_Info_Reservated_Msg, strNotifyCallFromStub );
+							NotifyCallFromStub(Common.Info_Reservated_Msg, RmiName_Info_Reservated_Msg, strNotifyCallFromStub );
 						}
 
 						if(enableStubProfiling) 
 						{
 							Nettention.Proud.BeforeRmiSummary __summary=new Nettention.Proud.BeforeRmiSummary();
-							__summary.rmiID = (RmiID)22007;
+							__summary.rmiID = Common.Info_Reservated_Msg;
 							__summary.rmiName = RmiName_Info_Reservated_Msg;
 							__summary.hostID = remote;
 							__summary.hostTag = hostTag;
@@ -530,7 +530,7 @@ namespace sollatra
 						if(enableStubProfiling) 
 						{
 							Nettention.Proud.AfterRmiSummary __summary=new Nettention.Proud.AfterRmiSummary();
-							__summary.rmiID = (RmiID)22007;
+							__summary.rmiID = Common.Info_Reservated_Msg;
 							__summary.rmiName = RmiName_Info_Reservated_Msg;
 							__summary.hostID = remote;
 							__summary.hostTag = hostTag;
