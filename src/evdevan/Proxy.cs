@@ -164,7 +164,7 @@ namespace evdevan
 			// n. For example, Req_GameServerEnter is 11001 and Req_ZoneEnter2, the ninth, is
 			// 11009. The receiver picks the handler by this number, so each value must stay unique
 			// and match what the other side expects.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11001;
+			Nettention.Proud.RmiID __rmiID = Common.Req_GameServerEnter;
 			// The ID goes first because the receiver reads it before any argument. The arguments
 			// follow in exactly the order written below, with no names or tags between them.
 			// Reordering two Write calls changes the message without any error on this side.
@@ -194,7 +194,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11001;
+			Nettention.Proud.RmiID __rmiID = Common.Req_GameServerEnter;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, email); // email 출력
@@ -213,7 +213,7 @@ namespace evdevan
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11002, one above Req_GameServerEnter. Only the name string follows, so no limit
 			// on name length or characters is applied here.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11002;
+			Nettention.Proud.RmiID __rmiID = Common.Req_PlayerCreate;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, name); // name 출력
@@ -231,7 +231,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11002;
+			Nettention.Proud.RmiID __rmiID = Common.Req_PlayerCreate;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, name); // name 출력
@@ -247,7 +247,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11003 with no payload. The message names no character at all; it is just the ID.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11003;
+			Nettention.Proud.RmiID __rmiID = Common.Req_PlayerDelete;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -263,7 +263,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11003;
+			Nettention.Proud.RmiID __rmiID = Common.Req_PlayerDelete;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_PlayerDelete, __rmiID);
@@ -277,7 +277,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11004. Like the delete request, this message is the RMI ID alone.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11004;
+			Nettention.Proud.RmiID __rmiID = Common.Req_PlayerDataLoad;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -294,7 +294,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11004;
+			Nettention.Proud.RmiID __rmiID = Common.Req_PlayerDataLoad;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_PlayerDataLoad, __rmiID);
@@ -309,7 +309,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11005.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11005;
+			Nettention.Proud.RmiID __rmiID = Common.Req_PlayerOpenWorldMap;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// level is a byte and holds 0 to 255. A caller casting a larger int wraps silently, so
@@ -329,7 +329,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11005;
+			Nettention.Proud.RmiID __rmiID = Common.Req_PlayerOpenWorldMap;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, level); // level 출력
@@ -346,7 +346,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11006.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11006;
+			Nettention.Proud.RmiID __rmiID = Common.Req_TutorialStep;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The step enum is written through LibCommon.MarshalerC2S_Enum, not the ProudNet
@@ -367,7 +367,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11006;
+			Nettention.Proud.RmiID __rmiID = Common.Req_TutorialStep;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, step); // step 출력
@@ -383,7 +383,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11007, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11007;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ZoneList;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -399,7 +399,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11007;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ZoneList;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_ZoneList, __rmiID);
@@ -414,7 +414,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11008.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11008;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ZoneEnter;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Only the zone ID is sent. Unlike Req_ZoneEnter2, no channel and no account fields
@@ -434,7 +434,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11008;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ZoneEnter;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, iZoneId); // iZoneId 출력
@@ -454,7 +454,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11009.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11009;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ZoneEnter2;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The order is two strings, then two ints: pAccountId, pPassword, iZoneId, iChannel.
@@ -479,7 +479,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11009;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ZoneEnter2;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, pAccountId); // pAccountId 출력
@@ -500,7 +500,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11010.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11010;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ZoneChange;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, iZoneId); // iZoneId 출력
@@ -522,7 +522,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11010;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ZoneChange;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, iZoneId); // iZoneId 출력
@@ -539,7 +539,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11011, with no arguments. The message only signals completion.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11011;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ZoneLoadComplete;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -555,7 +555,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11011;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ZoneLoadComplete;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_ZoneLoadComplete, __rmiID);
@@ -570,7 +570,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11012.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11012;
+			Nettention.Proud.RmiID __rmiID = Common.Req_OceanNpcStat;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, iZoneId); // iZoneId 출력
@@ -588,7 +588,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11012;
+			Nettention.Proud.RmiID __rmiID = Common.Req_OceanNpcStat;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, iZoneId); // iZoneId 출력
@@ -605,7 +605,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11013.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11013;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ZoneChannelChange;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Only the target channel is sent. The current zone is not part of the message.
@@ -624,7 +624,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11013;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ZoneChannelChange;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, channelId); // channelId 출력
@@ -640,7 +640,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11014, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11014;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ZoneChannelDataList;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -656,7 +656,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11014;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ZoneChannelDataList;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_ZoneChannelDataList, __rmiID);
@@ -670,7 +670,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11015.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11015;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Entity_Unlock;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The whole unlock record is written by LibCommon.MarshalerC2S_GamePlay. Its field
@@ -690,7 +690,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11015;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Entity_Unlock;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, unlockData); // unlockData 출력
@@ -706,7 +706,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11016.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11016;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Entity_Equip;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The order is entity type, table ID, slot. The slot is a byte, so only 0 to 255 can
@@ -728,7 +728,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11016;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Entity_Equip;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, entityType); // entityType 출력
@@ -746,7 +746,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11017.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11017;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Entity_CrewEmployCancel;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Only the slot byte is sent. The crew member is identified by slot alone, not by a
@@ -766,7 +766,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11017;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Entity_CrewEmployCancel;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, slot); // slot 출력
@@ -783,7 +783,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11018.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11018;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Entity_Upgrade;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// This has the same three-field layout as Req_Entity_Preferment: entity type, table
@@ -805,7 +805,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11018;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Entity_Upgrade;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, entityType); // entityType 출력
@@ -824,7 +824,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11019.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11019;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Entity_Preferment;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The payload is identical to Req_Entity_Upgrade, so ID 11019 is the only difference
@@ -846,7 +846,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11019;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Entity_Preferment;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, entityType); // entityType 출력
@@ -864,7 +864,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11020.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11020;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Entity_EquipSkin;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// baseTableId is written before skinTableId. Both are ints, so swapping them at a call
@@ -886,7 +886,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11020;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Entity_EquipSkin;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, entityType); // entityType 출력
@@ -904,7 +904,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11021, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11021;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Shop_RandomBoxList;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -920,7 +920,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11021;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Shop_RandomBoxList;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Shop_RandomBoxList, __rmiID);
@@ -934,7 +934,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11022.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11022;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Shop_RandomBoxBuy;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// shopIndex is written first, then costType. The index is an int and is not bounded
@@ -955,7 +955,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11022;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Shop_RandomBoxBuy;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, shopIndex); // shopIndex 출력
@@ -972,7 +972,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11023.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11023;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Shop_Invoice;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Five fields go in a fixed order: invoice type, uid as a long, tableId as an int, qty
@@ -997,7 +997,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11023;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Shop_Invoice;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, invoiceType); // invoiceType 출력
@@ -1017,7 +1017,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11024.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11024;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Shop_InvoiceInventory;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, invoiceType); // invoiceType 출력
@@ -1039,7 +1039,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11024;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Shop_InvoiceInventory;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, invoiceType); // invoiceType 출력
@@ -1057,7 +1057,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11025.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11025;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Shop_List;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// category is written before market. Both are enums passed through the LibCommon enum
@@ -1078,7 +1078,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11025;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Shop_List;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, category); // category 출력
@@ -1095,7 +1095,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11026.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11026;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Shop_ItemBuy;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Only the shop ID is sent. No quantity or cost type travels with it, unlike
@@ -1115,7 +1115,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11026;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Shop_ItemBuy;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, shopId); // shopId 출력
@@ -1131,7 +1131,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11027.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11027;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Shop_DirectPurchaseList;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The payload matches Req_Shop_List exactly, so only ID 11027 separates the two
@@ -1152,7 +1152,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11027;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Shop_DirectPurchaseList;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, category); // category 출력
@@ -1169,7 +1169,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11028.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11028;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Shop_DirectPurchaseList2;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Unlike Req_Shop_DirectPurchaseList, this variant sends a list of int product indexes
@@ -1189,7 +1189,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11028;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Shop_DirectPurchaseList2;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, tProductIndex); // tProductIndex 출력
@@ -1205,7 +1205,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11029.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11029;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Buy_Key;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// sQty is a short, so it ranges from -32768 to 32767. A negative count is not rejected
@@ -1225,7 +1225,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11029;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Buy_Key;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, sQty); // sQty 출력
@@ -1241,7 +1241,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11030. The ad variant carries no quantity, only the ID.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11030;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Buy_Key_After_Ad;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -1257,7 +1257,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11030;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Buy_Key_After_Ad;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Buy_Key_After_Ad, __rmiID);
@@ -1271,7 +1271,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11031.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11031;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Buy_Sword;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// This is the same short quantity as Req_Buy_Key, but under its own ID, 11031.
@@ -1290,7 +1290,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11031;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Buy_Sword;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, sQty); // sQty 출력
@@ -1306,7 +1306,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11032, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11032;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Buy_Sword_After_Ad;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -1322,7 +1322,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11032;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Buy_Sword_After_Ad;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Buy_Sword_After_Ad, __rmiID);
@@ -1336,7 +1336,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11033.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11033;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Buy_Auto_Combat_Time;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// iHour is a full int, unlike the short counts of Req_Buy_Key and Req_Buy_Sword.
@@ -1355,7 +1355,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11033;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Buy_Auto_Combat_Time;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, iHour); // iHour 출력
@@ -1371,7 +1371,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11034, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11034;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Buy_Auto_Combat_Time_After_Ad;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -1387,7 +1387,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11034;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Buy_Auto_Combat_Time_After_Ad;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Buy_Auto_Combat_Time_After_Ad, __rmiID);
@@ -1403,7 +1403,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11035.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11035;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemEquip;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// itemUid is written as a long, then equipSlot as a byte from 0 to 255.
@@ -1423,7 +1423,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11035;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemEquip;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, itemUid); // itemUid 출력
@@ -1440,7 +1440,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11036.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11036;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemUnEquip;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Only the item uid is sent. The slot being vacated is not named in the message.
@@ -1459,7 +1459,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11036;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemUnEquip;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, itemUid); // itemUid 출력
@@ -1475,7 +1475,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11037.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11037;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemSell;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Every item to sell travels in one list within one message. Req_Inven_ItemSellQty is
@@ -1495,7 +1495,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11037;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemSell;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listItemUid); // listItemUid 출력
@@ -1511,7 +1511,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11038.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11038;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemSellQty;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, itemUid); // itemUid 출력
@@ -1531,7 +1531,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11038;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemSellQty;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, itemUid); // itemUid 출력
@@ -1548,7 +1548,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11039.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11039;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemEnchant;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Four fields go in order: itemUid, costType, the material uid list, then
@@ -1574,7 +1574,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11039;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemEnchant;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, itemUid); // itemUid 출력
@@ -1593,7 +1593,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11040.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11040;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemOptionChange;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// This uses the same uid-plus-cost layout as Req_Inven_ItemPreferment, so only the ID
@@ -1614,7 +1614,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11040;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemOptionChange;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, itemUid); // itemUid 출력
@@ -1631,7 +1631,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11041.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11041;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemPreferment;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The payload is identical to Req_Inven_ItemOptionChange; ID 11041 is the only
@@ -1652,7 +1652,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11041;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemPreferment;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, itemUid); // itemUid 출력
@@ -1669,7 +1669,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11042.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11042;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemDisassemble;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// This uses the same list layout as Req_Inven_ItemSell, and only ID 11042 differs.
@@ -1689,7 +1689,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11042;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemDisassemble;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listItemUid); // listItemUid 출력
@@ -1706,7 +1706,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11043.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11043;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemProduction;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// tableId, costType and iQty are written in that order. iQty is an int, not the short
@@ -1728,7 +1728,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11043;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemProduction;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, tableId); // tableId 출력
@@ -1746,7 +1746,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11044.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11044;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemEquipSlotExpansion;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Only the cost type is sent. The message does not name which slot is added.
@@ -1765,7 +1765,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11044;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemEquipSlotExpansion;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, costType); // costType 출력
@@ -1781,7 +1781,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11045.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11045;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemUse;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Only the item uid is sent, with no count, so each call stands for one use request.
@@ -1800,7 +1800,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11045;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Inven_ItemUse;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, itemUid); // itemUid 출력
@@ -1817,7 +1817,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11046.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11046;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Skill_Upgrade;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Four fields go in order: entity type, entity table ID, skill ID, cost type.
@@ -1841,7 +1841,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11046;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Skill_Upgrade;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, entityType); // entityType 출력
@@ -1860,7 +1860,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11047, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11047;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Skill_Initialize;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -1876,7 +1876,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11047;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Skill_Initialize;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Skill_Initialize, __rmiID);
@@ -1890,7 +1890,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11048.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11048;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Skill_Buy;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The fields are skillId as an int, period and qty as shorts, then costType. period
@@ -1914,7 +1914,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11048;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Skill_Buy;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, skillId); // skillId 출력
@@ -1933,7 +1933,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11049.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11049;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Skill_ChangeCannonBall;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// skillId is written first, then the slot as a byte from 0 to 255.
@@ -1953,7 +1953,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11049;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Skill_ChangeCannonBall;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, skillId); // skillId 출력
@@ -1970,7 +1970,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11050.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11050;
+			Nettention.Proud.RmiID __rmiID = Common.Req_MasterSkill_Upgrade;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Only the skill ID is sent, with no cost type, unlike Req_Skill_Upgrade.
@@ -1989,7 +1989,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11050;
+			Nettention.Proud.RmiID __rmiID = Common.Req_MasterSkill_Upgrade;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, skillId); // skillId 출력
@@ -2005,7 +2005,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11051, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11051;
+			Nettention.Proud.RmiID __rmiID = Common.Req_MasterSkill_Initialize;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -2021,7 +2021,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11051;
+			Nettention.Proud.RmiID __rmiID = Common.Req_MasterSkill_Initialize;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_MasterSkill_Initialize, __rmiID);
@@ -2035,7 +2035,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11052.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11052;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Ability_Apply;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// tableId is written first, then the tree enum through the LibCommon enum marshaler.
@@ -2055,7 +2055,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11052;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Ability_Apply;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, tableId); // tableId 출력
@@ -2072,7 +2072,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11053.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11053;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Ability_Initialize;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, costType); // costType 출력
@@ -2090,7 +2090,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11053;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Ability_Initialize;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, costType); // costType 출력
@@ -2107,7 +2107,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11054.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11054;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ShipSet_Reward;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// groupId is written as an int. IsAfterAd follows as a bool.
@@ -2127,7 +2127,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11054;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ShipSet_Reward;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, groupId); // groupId 출력
@@ -2144,7 +2144,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11055.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11055;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Move_Actor;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The move record is serialized by LibCommon.MarshalerC2S_GamePlay, which defines its
@@ -2164,7 +2164,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11055;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Move_Actor;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, move); // move 출력
@@ -2180,7 +2180,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11056.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11056;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Attack_Actor;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The target uid is written before the attack record.
@@ -2200,7 +2200,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11056;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Attack_Actor;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, targetEntityUid); // targetEntityUid 출력
@@ -2217,7 +2217,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11057.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11057;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Ship_Control_Mode;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, e); // e 출력
@@ -2235,7 +2235,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11057;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Ship_Control_Mode;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, e); // e 출력
@@ -2251,7 +2251,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11058.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11058;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Ship_Move;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// pos and velocity are written as two vectors through the LibCommon marshaler. dir
@@ -2274,7 +2274,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11058;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Ship_Move;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, pos); // pos 출력
@@ -2295,7 +2295,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11059.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11059;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Ship_Attack;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Six fields go in order: cannon position enum, target uid, dir vector, pos vector,
@@ -2321,7 +2321,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11059;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Ship_Attack;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, position); // position 출력
@@ -2342,7 +2342,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11060, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11060;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Ship_ReturnVillage;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -2358,7 +2358,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11060;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Ship_ReturnVillage;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Ship_ReturnVillage, __rmiID);
@@ -2373,7 +2373,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11061.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11061;
+			Nettention.Proud.RmiID __rmiID = Common.Req_DeckCombat_Attempt;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Only the target ship uid is sent.
@@ -2392,7 +2392,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11061;
+			Nettention.Proud.RmiID __rmiID = Common.Req_DeckCombat_Attempt;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, targetShipUID); // targetShipUID 출력
@@ -2408,7 +2408,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11062, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11062;
+			Nettention.Proud.RmiID __rmiID = Common.Req_DeckCombat_LoadComplete;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -2424,7 +2424,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11062;
+			Nettention.Proud.RmiID __rmiID = Common.Req_DeckCombat_LoadComplete;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_DeckCombat_LoadComplete, __rmiID);
@@ -2438,7 +2438,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11063, with no arguments. No result data travels with the end signal.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11063;
+			Nettention.Proud.RmiID __rmiID = Common.Req_DeckCombat_End;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -2454,7 +2454,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11063;
+			Nettention.Proud.RmiID __rmiID = Common.Req_DeckCombat_End;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_DeckCombat_End, __rmiID);
@@ -2468,7 +2468,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11064.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11064;
+			Nettention.Proud.RmiID __rmiID = Common.Req_HPPotion_Use;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The potion is identified by a skill ID, not by an item uid.
@@ -2487,7 +2487,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11064;
+			Nettention.Proud.RmiID __rmiID = Common.Req_HPPotion_Use;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, skillId); // skillId 출력
@@ -2503,7 +2503,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11065.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11065;
+			Nettention.Proud.RmiID __rmiID = Common.Req_FloatingBox_Search;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, floatingBoxId); // floatingBoxId 출력
@@ -2521,7 +2521,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11065;
+			Nettention.Proud.RmiID __rmiID = Common.Req_FloatingBox_Search;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, floatingBoxId); // floatingBoxId 출력
@@ -2537,7 +2537,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11066.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11066;
+			Nettention.Proud.RmiID __rmiID = Common.Req_GamePlay_Resurrection;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Only the cost type is sent. The message does not name what is resurrected.
@@ -2556,7 +2556,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11066;
+			Nettention.Proud.RmiID __rmiID = Common.Req_GamePlay_Resurrection;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, costType); // costType 출력
@@ -2572,7 +2572,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11067, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11067;
+			Nettention.Proud.RmiID __rmiID = Common.Req_GamePlay_ShipStat;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -2588,7 +2588,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11067;
+			Nettention.Proud.RmiID __rmiID = Common.Req_GamePlay_ShipStat;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_GamePlay_ShipStat, __rmiID);
@@ -2602,7 +2602,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11068.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11068;
+			Nettention.Proud.RmiID __rmiID = Common.Req_GamePlay_ActorStat;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// actorTableId is written first, then nextLv as a bool.
@@ -2622,7 +2622,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11068;
+			Nettention.Proud.RmiID __rmiID = Common.Req_GamePlay_ActorStat;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, actorTableId); // actorTableId 출력
@@ -2639,7 +2639,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11069.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11069;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Title_Gain;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, titleId); // titleId 출력
@@ -2657,7 +2657,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11069;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Title_Gain;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, titleId); // titleId 출력
@@ -2673,7 +2673,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11070. The single-int payload matches Req_Title_Gain, so only the ID differs.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11070;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Title_Equip;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, titleId); // titleId 출력
@@ -2691,7 +2691,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11070;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Title_Equip;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, titleId); // titleId 출력
@@ -2708,7 +2708,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11071.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11071;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Fishing_Start;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -2724,7 +2724,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11071;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Fishing_Start;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Fishing_Start, __rmiID);
@@ -2735,7 +2735,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11072.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11072;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Fishing_End;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -2751,7 +2751,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11072;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Fishing_End;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Fishing_End, __rmiID);
@@ -2762,7 +2762,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11073.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11073;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Fishing_GetReward;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -2778,7 +2778,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11073;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Fishing_GetReward;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Fishing_GetReward, __rmiID);
@@ -2792,7 +2792,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11074.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11074;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Island_Enter;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, islandId); // islandId 출력
@@ -2810,7 +2810,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11074;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Island_Enter;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, islandId); // islandId 출력
@@ -2826,7 +2826,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11075, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11075;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Daily_Event;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -2842,7 +2842,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11075;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Daily_Event;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Daily_Event, __rmiID);
@@ -2857,7 +2857,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11076.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11076;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Rank_List2;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The page number is written first, then the category. The page is an int and is not
@@ -2878,7 +2878,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11076;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Rank_List2;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, iPage); // iPage 출력
@@ -2895,7 +2895,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11077.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11077;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Trade_IslandInfo;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, tradeIslandId); // tradeIslandId 출력
@@ -2913,7 +2913,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11077;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Trade_IslandInfo;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, tradeIslandId); // tradeIslandId 출력
@@ -2929,7 +2929,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11078.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11078;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Trade_GoodsBuy;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The fields are tradeIslandId, renewalId, tradeGoodsItemId, then qty. The first three
@@ -2953,7 +2953,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11078;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Trade_GoodsBuy;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, tradeIslandId); // tradeIslandId 출력
@@ -2972,7 +2972,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11079.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11079;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Trade_GoodsSell;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The shape matches Req_Trade_GoodsBuy, except that the third field is the long uid of
@@ -2995,7 +2995,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11079;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Trade_GoodsSell;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, tradeIslandId); // tradeIslandId 출력
@@ -3015,7 +3015,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11080.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11080;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Quest_Start;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, questId); // questId 출력
@@ -3033,7 +3033,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11080;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Quest_Start;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, questId); // questId 출력
@@ -3049,7 +3049,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11081.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11081;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Quest_Complete;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The quest start, complete, reward and delete requests all send just a quest ID, so
@@ -3069,7 +3069,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11081;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Quest_Complete;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, questId); // questId 출력
@@ -3085,7 +3085,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11082.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11082;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Quest_GetReward;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, questId); // questId 출력
@@ -3103,7 +3103,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11082;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Quest_GetReward;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, questId); // questId 출력
@@ -3119,7 +3119,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11083.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11083;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Quest_Delete;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, questId); // questId 출력
@@ -3137,7 +3137,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11083;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Quest_Delete;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, questId); // questId 출력
@@ -3153,7 +3153,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11084, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11084;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Mail_Arrange;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -3169,7 +3169,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11084;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Mail_Arrange;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Mail_Arrange, __rmiID);
@@ -3183,7 +3183,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11085.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11085;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Mail_GainItem;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// A single mail uid is sent as a long, one mail per request.
@@ -3202,7 +3202,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11085;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Mail_GainItem;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, MailUid); // MailUid 출력
@@ -3218,7 +3218,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11086.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11086;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Mail_Del;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, mailUid); // mailUid 출력
@@ -3236,7 +3236,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11086;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Mail_Del;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, mailUid); // mailUid 출력
@@ -3252,7 +3252,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11087.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11087;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Friend_Request;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// A friend request addresses the target by name. The later friend requests use a long
@@ -3272,7 +3272,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11087;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Friend_Request;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, targetName); // targetName 출력
@@ -3288,7 +3288,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11088.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11088;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Friend_RequestCancel;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, friendAuid); // friendAuid 출력
@@ -3306,7 +3306,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11088;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Friend_RequestCancel;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, friendAuid); // friendAuid 출력
@@ -3323,7 +3323,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11089.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11089;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Friend_Accept;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The requester auid is written first, then the accept flag. One message carries both
@@ -3344,7 +3344,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11089;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Friend_Accept;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, requesterAuid); // requesterAuid 출력
@@ -3361,7 +3361,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11090.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11090;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Friend_Delete;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, friendAuid); // friendAuid 출력
@@ -3379,7 +3379,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11090;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Friend_Delete;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, friendAuid); // friendAuid 출력
@@ -3396,7 +3396,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11091.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11091;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Guild_Create;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// name is written first, then emblemId.
@@ -3416,7 +3416,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11091;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Guild_Create;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, name); // name 출력
@@ -3433,7 +3433,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11092, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11092;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Guild_Delete;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -3449,7 +3449,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11092;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Guild_Delete;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Guild_Delete, __rmiID);
@@ -3464,7 +3464,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11093.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11093;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Guild_ChangeEmblem;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, emblemId); // emblemId 출력
@@ -3482,7 +3482,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11093;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Guild_ChangeEmblem;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, emblemId); // emblemId 출력
@@ -3499,7 +3499,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11094. The int payload matches Req_Guild_ChangeEmblem, so only the ID differs.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11094;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Guild_BuyEmblem;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, emblemId); // emblemId 출력
@@ -3517,7 +3517,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11094;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Guild_BuyEmblem;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, emblemId); // emblemId 출력
@@ -3533,7 +3533,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11095.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11095;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Guild_ChangeMaster;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, memberAuid); // memberAuid 출력
@@ -3551,7 +3551,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11095;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Guild_ChangeMaster;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, memberAuid); // memberAuid 출력
@@ -3567,7 +3567,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11096.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11096;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Guild_Info;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Both an ID and a name are always written. A caller that knows only one must still
@@ -3588,7 +3588,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11096;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Guild_Info;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, guildId); // guildId 출력
@@ -3605,7 +3605,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11097, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11097;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Guild_RandomList;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -3621,7 +3621,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11097;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Guild_RandomList;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Guild_RandomList, __rmiID);
@@ -3635,7 +3635,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11098.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11098;
+			Nettention.Proud.RmiID __rmiID = Common.Req_GuildMember_Join;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// Joining addresses the guild by name, not by guild ID.
@@ -3654,7 +3654,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11098;
+			Nettention.Proud.RmiID __rmiID = Common.Req_GuildMember_Join;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, guildName); // guildName 출력
@@ -3670,7 +3670,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11099, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11099;
+			Nettention.Proud.RmiID __rmiID = Common.Req_GuildMember_Leave;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -3686,7 +3686,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11099;
+			Nettention.Proud.RmiID __rmiID = Common.Req_GuildMember_Leave;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_GuildMember_Leave, __rmiID);
@@ -3701,7 +3701,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11100.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11100;
+			Nettention.Proud.RmiID __rmiID = Common.Req_GuildMember_Banish;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, memberAuid); // memberAuid 출력
@@ -3719,7 +3719,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11100;
+			Nettention.Proud.RmiID __rmiID = Common.Req_GuildMember_Banish;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, memberAuid); // memberAuid 출력
@@ -3736,7 +3736,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11101.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11101;
+			Nettention.Proud.RmiID __rmiID = Common.Req_GuildMember_Accept;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The member auid is written first, then the accept flag.
@@ -3756,7 +3756,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11101;
+			Nettention.Proud.RmiID __rmiID = Common.Req_GuildMember_Accept;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, memberAuid); // memberAuid 출력
@@ -3773,7 +3773,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11102.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11102;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Party_Invite;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The invite type comes first, then the target's name.
@@ -3793,7 +3793,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11102;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Party_Invite;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, inviteType); // inviteType 출력
@@ -3810,7 +3810,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11103.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11103;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Party_InviteCancel;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The cancel names its target by auid, though the invite itself named the target by
@@ -3830,7 +3830,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11103;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Party_InviteCancel;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, targetAuid); // targetAuid 출력
@@ -3847,7 +3847,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11104.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11104;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Party_Accept;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The party is identified by its master's name, followed by the accept flag.
@@ -3867,7 +3867,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11104;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Party_Accept;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, masterName); // masterName 출력
@@ -3884,7 +3884,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11105.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11105;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Party_Banish;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, targetAuid); // targetAuid 출력
@@ -3902,7 +3902,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11105;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Party_Banish;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, targetAuid); // targetAuid 출력
@@ -3918,7 +3918,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11106, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11106;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Party_Disband;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -3934,7 +3934,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11106;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Party_Disband;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Party_Disband, __rmiID);
@@ -3948,7 +3948,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11107, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11107;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Party_Leave;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -3964,7 +3964,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11107;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Party_Leave;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Party_Leave, __rmiID);
@@ -3978,7 +3978,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11108.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11108;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Battle_Ocean_Rank;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// bCategory is a raw byte rather than an enum, from 0 to 255. iRankIndex follows as an
@@ -3999,7 +3999,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11108;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Battle_Ocean_Rank;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, bCategory); // bCategory 출력
@@ -4016,7 +4016,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11109, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11109;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Battle_Ocean_Reward;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -4032,7 +4032,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11109;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Battle_Ocean_Reward;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Battle_Ocean_Reward, __rmiID);
@@ -4046,7 +4046,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11110.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11110;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Battle_Ocean_Player_Profile;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, lUid); // lUid 출력
@@ -4064,7 +4064,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11110;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Battle_Ocean_Player_Profile;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, lUid); // lUid 출력
@@ -4080,7 +4080,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11111.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11111;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Battle_Ocean_Start;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// ebo goes through LibCommon.MarshalerC2S_GamePlay rather than MarshalerC2S_Enum, so
@@ -4106,7 +4106,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11111;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Battle_Ocean_Start;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, ebo); // ebo 출력
@@ -4126,7 +4126,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11112, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11112;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Battle_Ocean_PlayCount_Reward;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -4142,7 +4142,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11112;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Battle_Ocean_PlayCount_Reward;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Battle_Ocean_PlayCount_Reward, __rmiID);
@@ -4157,7 +4157,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11113.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11113;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Test_Attack_Actor;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, attack); // attack 출력
@@ -4178,7 +4178,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11113;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Test_Attack_Actor;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, attack); // attack 출력
@@ -4197,7 +4197,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11114, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11114;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Event_AttendanceList;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -4213,7 +4213,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11114;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Event_AttendanceList;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Event_AttendanceList, __rmiID);
@@ -4228,7 +4228,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11115.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11115;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Event_AttendanceGain;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, IsAfterAd); // IsAfterAd 출력
@@ -4246,7 +4246,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11115;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Event_AttendanceGain;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, IsAfterAd); // IsAfterAd 출력
@@ -4262,7 +4262,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11116, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11116;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Event_ConnectRewardList;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -4278,7 +4278,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11116;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Event_ConnectRewardList;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Event_ConnectRewardList, __rmiID);
@@ -4292,7 +4292,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11117, with no arguments.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11117;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Event_ConnectRewardGain;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
@@ -4308,7 +4308,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11117;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Event_ConnectRewardGain;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Event_ConnectRewardGain, __rmiID);
@@ -4322,7 +4322,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11118.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11118;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ReceiptKeyIssue;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The market type is written first, then the product ID string.
@@ -4342,7 +4342,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11118;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ReceiptKeyIssue;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			LibCommon.MarshalerC2S_Enum.Write(__msg, marketType); // marketType 출력
@@ -4359,7 +4359,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11119.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11119;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ReceiptVerify;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// ticket, value01 and value02 are all strings, and the receiver tells them apart only
@@ -4381,7 +4381,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11119;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ReceiptVerify;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, ticket); // ticket 출력
@@ -4399,7 +4399,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11120.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11120;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ReceiptVerifyRepeat;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The three-string layout matches Req_ReceiptVerify, so only the ID separates a repeat
@@ -4421,7 +4421,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11120;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ReceiptVerifyRepeat;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, ticket); // ticket 출력
@@ -4439,7 +4439,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11121.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11121;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ReceiptVerifyFailure;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// ticket is written first, then the error code, both as strings.
@@ -4459,7 +4459,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11121;
+			Nettention.Proud.RmiID __rmiID = Common.Req_ReceiptVerifyFailure;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, ticket); // ticket 출력
@@ -4476,7 +4476,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11122.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11122;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Coupon_Use;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, couponId); // couponId 출력
@@ -4494,7 +4494,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11122;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Coupon_Use;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, couponId); // couponId 출력
@@ -4510,7 +4510,7 @@ namespace evdevan
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
 			// ID 11123, the highest ID in this class.
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11123;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Vip_Reward;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			// The index is written first, then the list of reward item IDs as the last field.
@@ -4530,7 +4530,7 @@ namespace evdevan
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode  = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)11123;
+			Nettention.Proud.RmiID __rmiID = Common.Req_Vip_Reward;
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, iVipTableIndex); // iVipTableIndex 출력
