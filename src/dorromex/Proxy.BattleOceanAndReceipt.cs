@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using RmiID = dorromex.Common;
 
 namespace dorromex {
 public partial class Proxy : Nettention.Proud.RmiProxy
@@ -9,13 +8,13 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Party_Banish);
+		 msg.Write(Common.Ack_Party_Banish);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Party_Banish);
+		 msg.Write(Common.Ack_Party_Banish);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Party_Banish, (Nettention.Proud.RmiID)RmiID.Ack_Party_Banish);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Party_Banish, Common.Ack_Party_Banish);
 	}
 
 	public bool Ack_Party_Banish(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret)
@@ -23,12 +22,12 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Party_Banish);
+		 msg.Write(Common.Ack_Party_Banish);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Party_Banish);
+		 msg.Write(Common.Ack_Party_Banish);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Party_Banish, (Nettention.Proud.RmiID)RmiID.Ack_Party_Banish);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Party_Banish, Common.Ack_Party_Banish);
 	}
 
 	public bool Ack_Party_Disband(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret)
@@ -36,13 +35,13 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Party_Disband);
+		 msg.Write(Common.Ack_Party_Disband);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Party_Disband);
+		 msg.Write(Common.Ack_Party_Disband);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Party_Disband, (Nettention.Proud.RmiID)RmiID.Ack_Party_Disband);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Party_Disband, Common.Ack_Party_Disband);
 	}
 
 	public bool Ack_Party_Disband(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret)
@@ -50,12 +49,12 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Party_Disband);
+		 msg.Write(Common.Ack_Party_Disband);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Party_Disband);
+		 msg.Write(Common.Ack_Party_Disband);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Party_Disband, (Nettention.Proud.RmiID)RmiID.Ack_Party_Disband);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Party_Disband, Common.Ack_Party_Disband);
 	}
 
 	public bool Ack_Party_Leave(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret)
@@ -63,13 +62,13 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Party_Leave);
+		 msg.Write(Common.Ack_Party_Leave);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Party_Leave);
+		 msg.Write(Common.Ack_Party_Leave);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Party_Leave, (Nettention.Proud.RmiID)RmiID.Ack_Party_Leave);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Party_Leave, Common.Ack_Party_Leave);
 	}
 
 	public bool Ack_Party_Leave(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret)
@@ -77,12 +76,12 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Party_Leave);
+		 msg.Write(Common.Ack_Party_Leave);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Party_Leave);
+		 msg.Write(Common.Ack_Party_Leave);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Party_Leave, (Nettention.Proud.RmiID)RmiID.Ack_Party_Leave);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Party_Leave, Common.Ack_Party_Leave);
 	}
 
 	public bool Ack_Battle_Ocean_Rank(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, byte bCategory, int iRankIndex, LibCommon.BattleOceanMyRank pMyRank, System.Collections.Generic.List<LibCommon.BattleOceanRank> tList)
@@ -90,9 +89,9 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Rank);
+		 msg.Write(Common.Ack_Battle_Ocean_Rank);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Rank);
+		 msg.Write(Common.Ack_Battle_Ocean_Rank);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
 		 Nettention.Proud.Marshaler.Write(msg, bCategory);
@@ -100,7 +99,7 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, pMyRank);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, tList);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Battle_Ocean_Rank, (Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Rank);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Battle_Ocean_Rank, Common.Ack_Battle_Ocean_Rank);
 	}
 
 	public bool Ack_Battle_Ocean_Rank(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, byte bCategory, int iRankIndex, LibCommon.BattleOceanMyRank pMyRank, System.Collections.Generic.List<LibCommon.BattleOceanRank> tList)
@@ -108,16 +107,16 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Rank);
+		 msg.Write(Common.Ack_Battle_Ocean_Rank);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Rank);
+		 msg.Write(Common.Ack_Battle_Ocean_Rank);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
 		 Nettention.Proud.Marshaler.Write(msg, bCategory);
 		 Nettention.Proud.Marshaler.Write(msg, iRankIndex);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, pMyRank);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, tList);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Battle_Ocean_Rank, (Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Rank);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Battle_Ocean_Rank, Common.Ack_Battle_Ocean_Rank);
 	}
 
 	public bool Ack_Battle_Ocean_Reward(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res)
@@ -125,13 +124,13 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Reward);
+		 msg.Write(Common.Ack_Battle_Ocean_Reward);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Reward);
+		 msg.Write(Common.Ack_Battle_Ocean_Reward);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, res);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Battle_Ocean_Reward, (Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Reward);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Battle_Ocean_Reward, Common.Ack_Battle_Ocean_Reward);
 	}
 
 	public bool Ack_Battle_Ocean_Reward(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res)
@@ -139,12 +138,12 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Reward);
+		 msg.Write(Common.Ack_Battle_Ocean_Reward);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Reward);
+		 msg.Write(Common.Ack_Battle_Ocean_Reward);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, res);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Battle_Ocean_Reward, (Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Reward);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Battle_Ocean_Reward, Common.Ack_Battle_Ocean_Reward);
 	}
 
 	public bool Ack_Battle_Ocean_Player_Profile(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res, long lUid)
@@ -152,14 +151,14 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Player_Profile);
+		 msg.Write(Common.Ack_Battle_Ocean_Player_Profile);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Player_Profile);
+		 msg.Write(Common.Ack_Battle_Ocean_Player_Profile);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, res);
 		 Nettention.Proud.Marshaler.Write(msg, lUid);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Battle_Ocean_Player_Profile, (Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Player_Profile);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Battle_Ocean_Player_Profile, Common.Ack_Battle_Ocean_Player_Profile);
 	}
 
 	public bool Ack_Battle_Ocean_Player_Profile(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res, long lUid)
@@ -167,13 +166,13 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Player_Profile);
+		 msg.Write(Common.Ack_Battle_Ocean_Player_Profile);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Player_Profile);
+		 msg.Write(Common.Ack_Battle_Ocean_Player_Profile);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, res);
 		 Nettention.Proud.Marshaler.Write(msg, lUid);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Battle_Ocean_Player_Profile, (Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Player_Profile);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Battle_Ocean_Player_Profile, Common.Ack_Battle_Ocean_Player_Profile);
 	}
 
 	public bool Info_Battle_Ocean_Ship(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, long lUid, System.Collections.Generic.List<int> tShipGroupId, System.Collections.Generic.List<int> tCannonBall)
@@ -181,15 +180,15 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Ship);
+		 msg.Write(Common.Info_Battle_Ocean_Ship);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Ship);
+		 msg.Write(Common.Info_Battle_Ocean_Ship);
 #endif
 		 Nettention.Proud.Marshaler.Write(msg, lUid);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, tShipGroupId);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, tCannonBall);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Info_Battle_Ocean_Ship, (Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Ship);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Info_Battle_Ocean_Ship, Common.Info_Battle_Ocean_Ship);
 	}
 
 	public bool Info_Battle_Ocean_Ship(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, long lUid, System.Collections.Generic.List<int> tShipGroupId, System.Collections.Generic.List<int> tCannonBall)
@@ -197,14 +196,14 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Ship);
+		 msg.Write(Common.Info_Battle_Ocean_Ship);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Ship);
+		 msg.Write(Common.Info_Battle_Ocean_Ship);
 #endif
 		 Nettention.Proud.Marshaler.Write(msg, lUid);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, tShipGroupId);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, tCannonBall);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Info_Battle_Ocean_Ship, (Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Ship);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Info_Battle_Ocean_Ship, Common.Info_Battle_Ocean_Ship);
 	}
 
 	public bool Info_Battle_Ocean_Ship_Stat(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, long lUid, int iShipGroupId, LibCommon.Dictionary_StatData tData)
@@ -212,15 +211,15 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Ship_Stat);
+		 msg.Write(Common.Info_Battle_Ocean_Ship_Stat);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Ship_Stat);
+		 msg.Write(Common.Info_Battle_Ocean_Ship_Stat);
 #endif
 		 Nettention.Proud.Marshaler.Write(msg, lUid);
 		 Nettention.Proud.Marshaler.Write(msg, iShipGroupId);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, tData);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Info_Battle_Ocean_Ship_Stat, (Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Ship_Stat);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Info_Battle_Ocean_Ship_Stat, Common.Info_Battle_Ocean_Ship_Stat);
 	}
 
 	public bool Info_Battle_Ocean_Ship_Stat(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, long lUid, int iShipGroupId, LibCommon.Dictionary_StatData tData)
@@ -228,14 +227,14 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Ship_Stat);
+		 msg.Write(Common.Info_Battle_Ocean_Ship_Stat);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Ship_Stat);
+		 msg.Write(Common.Info_Battle_Ocean_Ship_Stat);
 #endif
 		 Nettention.Proud.Marshaler.Write(msg, lUid);
 		 Nettention.Proud.Marshaler.Write(msg, iShipGroupId);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, tData);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Info_Battle_Ocean_Ship_Stat, (Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Ship_Stat);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Info_Battle_Ocean_Ship_Stat, Common.Info_Battle_Ocean_Ship_Stat);
 	}
 
 	public bool Info_Battle_Ocean_Crew(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, long lUid, System.Collections.Generic.List<LibCommon.ActorData> tData)
@@ -243,14 +242,14 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Crew);
+		 msg.Write(Common.Info_Battle_Ocean_Crew);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Crew);
+		 msg.Write(Common.Info_Battle_Ocean_Crew);
 #endif
 		 Nettention.Proud.Marshaler.Write(msg, lUid);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, tData);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Info_Battle_Ocean_Crew, (Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Crew);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Info_Battle_Ocean_Crew, Common.Info_Battle_Ocean_Crew);
 	}
 
 	public bool Info_Battle_Ocean_Crew(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, long lUid, System.Collections.Generic.List<LibCommon.ActorData> tData)
@@ -258,13 +257,13 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Crew);
+		 msg.Write(Common.Info_Battle_Ocean_Crew);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Crew);
+		 msg.Write(Common.Info_Battle_Ocean_Crew);
 #endif
 		 Nettention.Proud.Marshaler.Write(msg, lUid);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, tData);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Info_Battle_Ocean_Crew, (Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Crew);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Info_Battle_Ocean_Crew, Common.Info_Battle_Ocean_Crew);
 	}
 
 	public bool Info_Battle_Ocean_Equip_Item(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, long lUid, System.Collections.Generic.List<int> tTableId, System.Collections.Generic.List<short> tSlot)
@@ -272,15 +271,15 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Equip_Item);
+		 msg.Write(Common.Info_Battle_Ocean_Equip_Item);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Equip_Item);
+		 msg.Write(Common.Info_Battle_Ocean_Equip_Item);
 #endif
 		 Nettention.Proud.Marshaler.Write(msg, lUid);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, tTableId);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, tSlot);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Info_Battle_Ocean_Equip_Item, (Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Equip_Item);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Info_Battle_Ocean_Equip_Item, Common.Info_Battle_Ocean_Equip_Item);
 	}
 
 	public bool Info_Battle_Ocean_Equip_Item(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, long lUid, System.Collections.Generic.List<int> tTableId, System.Collections.Generic.List<short> tSlot)
@@ -288,14 +287,14 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Equip_Item);
+		 msg.Write(Common.Info_Battle_Ocean_Equip_Item);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Equip_Item);
+		 msg.Write(Common.Info_Battle_Ocean_Equip_Item);
 #endif
 		 Nettention.Proud.Marshaler.Write(msg, lUid);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, tTableId);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, tSlot);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Info_Battle_Ocean_Equip_Item, (Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Equip_Item);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Info_Battle_Ocean_Equip_Item, Common.Info_Battle_Ocean_Equip_Item);
 	}
 
 	public bool Ack_Battle_Ocean_Start(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res, LibCommon.eBattleOcean ebo, int iShipGroudId, int iRankScore, int iPatternIndex, long lTargetUid)
@@ -303,9 +302,9 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Start);
+		 msg.Write(Common.Ack_Battle_Ocean_Start);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Start);
+		 msg.Write(Common.Ack_Battle_Ocean_Start);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, res);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, ebo);
@@ -314,7 +313,7 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Marshaler.Write(msg, iPatternIndex);
 		 Nettention.Proud.Marshaler.Write(msg, lTargetUid);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Battle_Ocean_Start, (Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Start);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Battle_Ocean_Start, Common.Ack_Battle_Ocean_Start);
 	}
 
 	public bool Ack_Battle_Ocean_Start(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res, LibCommon.eBattleOcean ebo, int iShipGroudId, int iRankScore, int iPatternIndex, long lTargetUid)
@@ -322,9 +321,9 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Start);
+		 msg.Write(Common.Ack_Battle_Ocean_Start);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Start);
+		 msg.Write(Common.Ack_Battle_Ocean_Start);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, res);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, ebo);
@@ -332,7 +331,7 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Marshaler.Write(msg, iRankScore);
 		 Nettention.Proud.Marshaler.Write(msg, iPatternIndex);
 		 Nettention.Proud.Marshaler.Write(msg, lTargetUid);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Battle_Ocean_Start, (Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_Start);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Battle_Ocean_Start, Common.Ack_Battle_Ocean_Start);
 	}
 
 	public bool Ack_Battle_Ocean_PlayCount_Reward(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res)
@@ -340,13 +339,13 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_PlayCount_Reward);
+		 msg.Write(Common.Ack_Battle_Ocean_PlayCount_Reward);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_PlayCount_Reward);
+		 msg.Write(Common.Ack_Battle_Ocean_PlayCount_Reward);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, res);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Battle_Ocean_PlayCount_Reward, (Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_PlayCount_Reward);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Battle_Ocean_PlayCount_Reward, Common.Ack_Battle_Ocean_PlayCount_Reward);
 	}
 
 	public bool Ack_Battle_Ocean_PlayCount_Reward(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res)
@@ -354,12 +353,12 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_PlayCount_Reward);
+		 msg.Write(Common.Ack_Battle_Ocean_PlayCount_Reward);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_PlayCount_Reward);
+		 msg.Write(Common.Ack_Battle_Ocean_PlayCount_Reward);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, res);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Battle_Ocean_PlayCount_Reward, (Nettention.Proud.RmiID)RmiID.Ack_Battle_Ocean_PlayCount_Reward);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Battle_Ocean_PlayCount_Reward, Common.Ack_Battle_Ocean_PlayCount_Reward);
 	}
 
 	public bool Info_Battle_Ocean_Start(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, int iBattleOceanId)
@@ -367,13 +366,13 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Start);
+		 msg.Write(Common.Info_Battle_Ocean_Start);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Start);
+		 msg.Write(Common.Info_Battle_Ocean_Start);
 #endif
 		 Nettention.Proud.Marshaler.Write(msg, iBattleOceanId);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Info_Battle_Ocean_Start, (Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Start);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Info_Battle_Ocean_Start, Common.Info_Battle_Ocean_Start);
 	}
 
 	public bool Info_Battle_Ocean_Start(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, int iBattleOceanId)
@@ -381,12 +380,12 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Start);
+		 msg.Write(Common.Info_Battle_Ocean_Start);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Start);
+		 msg.Write(Common.Info_Battle_Ocean_Start);
 #endif
 		 Nettention.Proud.Marshaler.Write(msg, iBattleOceanId);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Info_Battle_Ocean_Start, (Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Start);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Info_Battle_Ocean_Start, Common.Info_Battle_Ocean_Start);
 	}
 
 	public bool Info_Battle_Ocean_Current_Step(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eBattleOceanStep e, float fLeftSec)
@@ -394,14 +393,14 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Current_Step);
+		 msg.Write(Common.Info_Battle_Ocean_Current_Step);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Current_Step);
+		 msg.Write(Common.Info_Battle_Ocean_Current_Step);
 #endif
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, e);
 		 Nettention.Proud.Marshaler.Write(msg, fLeftSec);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Info_Battle_Ocean_Current_Step, (Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Current_Step);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Info_Battle_Ocean_Current_Step, Common.Info_Battle_Ocean_Current_Step);
 	}
 
 	public bool Info_Battle_Ocean_Current_Step(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eBattleOceanStep e, float fLeftSec)
@@ -409,13 +408,13 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Current_Step);
+		 msg.Write(Common.Info_Battle_Ocean_Current_Step);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Current_Step);
+		 msg.Write(Common.Info_Battle_Ocean_Current_Step);
 #endif
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, e);
 		 Nettention.Proud.Marshaler.Write(msg, fLeftSec);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Info_Battle_Ocean_Current_Step, (Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Current_Step);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Info_Battle_Ocean_Current_Step, Common.Info_Battle_Ocean_Current_Step);
 	}
 
 	public bool Info_Battle_Ocean_Result(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.BattleOceanResultData pData)
@@ -423,13 +422,13 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Result);
+		 msg.Write(Common.Info_Battle_Ocean_Result);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Result);
+		 msg.Write(Common.Info_Battle_Ocean_Result);
 #endif
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, pData);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Info_Battle_Ocean_Result, (Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Result);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Info_Battle_Ocean_Result, Common.Info_Battle_Ocean_Result);
 	}
 
 	public bool Info_Battle_Ocean_Result(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.BattleOceanResultData pData)
@@ -437,12 +436,12 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Result);
+		 msg.Write(Common.Info_Battle_Ocean_Result);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Result);
+		 msg.Write(Common.Info_Battle_Ocean_Result);
 #endif
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, pData);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Info_Battle_Ocean_Result, (Nettention.Proud.RmiID)RmiID.Info_Battle_Ocean_Result);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Info_Battle_Ocean_Result, Common.Info_Battle_Ocean_Result);
 	}
 
 	public bool Ack_Test_Attack_Actor(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, System.Collections.Generic.List<float> damageList)
@@ -450,14 +449,14 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Test_Attack_Actor);
+		 msg.Write(Common.Ack_Test_Attack_Actor);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Test_Attack_Actor);
+		 msg.Write(Common.Ack_Test_Attack_Actor);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, damageList);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Test_Attack_Actor, (Nettention.Proud.RmiID)RmiID.Ack_Test_Attack_Actor);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Test_Attack_Actor, Common.Ack_Test_Attack_Actor);
 	}
 
 	public bool Ack_Test_Attack_Actor(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, System.Collections.Generic.List<float> damageList)
@@ -465,13 +464,13 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Test_Attack_Actor);
+		 msg.Write(Common.Ack_Test_Attack_Actor);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_Test_Attack_Actor);
+		 msg.Write(Common.Ack_Test_Attack_Actor);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
 		 LibCommon.MarshalerC2S_GamePlay.Write(msg, damageList);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Test_Attack_Actor, (Nettention.Proud.RmiID)RmiID.Ack_Test_Attack_Actor);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_Test_Attack_Actor, Common.Ack_Test_Attack_Actor);
 	}
 
 	public bool Ack_ReceiptKeyIssue(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, string ticket)
@@ -479,14 +478,14 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_ReceiptKeyIssue);
+		 msg.Write(Common.Ack_ReceiptKeyIssue);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_ReceiptKeyIssue);
+		 msg.Write(Common.Ack_ReceiptKeyIssue);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
 		 Nettention.Proud.Marshaler.Write(msg, ticket);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_ReceiptKeyIssue, (Nettention.Proud.RmiID)RmiID.Ack_ReceiptKeyIssue);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_ReceiptKeyIssue, Common.Ack_ReceiptKeyIssue);
 	}
 
 	public bool Ack_ReceiptKeyIssue(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, string ticket)
@@ -494,13 +493,13 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_ReceiptKeyIssue);
+		 msg.Write(Common.Ack_ReceiptKeyIssue);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_ReceiptKeyIssue);
+		 msg.Write(Common.Ack_ReceiptKeyIssue);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
 		 Nettention.Proud.Marshaler.Write(msg, ticket);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_ReceiptKeyIssue, (Nettention.Proud.RmiID)RmiID.Ack_ReceiptKeyIssue);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_ReceiptKeyIssue, Common.Ack_ReceiptKeyIssue);
 	}
 
 	public bool Ack_ReceiptVerify(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret)
@@ -508,13 +507,13 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerify);
+		 msg.Write(Common.Ack_ReceiptVerify);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerify);
+		 msg.Write(Common.Ack_ReceiptVerify);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_ReceiptVerify, (Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerify);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_ReceiptVerify, Common.Ack_ReceiptVerify);
 	}
 
 	public bool Ack_ReceiptVerify(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret)
@@ -522,12 +521,12 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerify);
+		 msg.Write(Common.Ack_ReceiptVerify);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerify);
+		 msg.Write(Common.Ack_ReceiptVerify);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_ReceiptVerify, (Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerify);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_ReceiptVerify, Common.Ack_ReceiptVerify);
 	}
 
 	public bool Ack_ReceiptVerifyRepeat(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret)
@@ -535,13 +534,13 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerifyRepeat);
+		 msg.Write(Common.Ack_ReceiptVerifyRepeat);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerifyRepeat);
+		 msg.Write(Common.Ack_ReceiptVerifyRepeat);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_ReceiptVerifyRepeat, (Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerifyRepeat);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_ReceiptVerifyRepeat, Common.Ack_ReceiptVerifyRepeat);
 	}
 
 	public bool Ack_ReceiptVerifyRepeat(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret)
@@ -549,12 +548,12 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerifyRepeat);
+		 msg.Write(Common.Ack_ReceiptVerifyRepeat);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerifyRepeat);
+		 msg.Write(Common.Ack_ReceiptVerifyRepeat);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_ReceiptVerifyRepeat, (Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerifyRepeat);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_ReceiptVerifyRepeat, Common.Ack_ReceiptVerifyRepeat);
 	}
 
 	public bool Ack_ReceiptVerifyFailure(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret)
@@ -562,13 +561,13 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerifyFailure);
+		 msg.Write(Common.Ack_ReceiptVerifyFailure);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerifyFailure);
+		 msg.Write(Common.Ack_ReceiptVerifyFailure);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
 		 Nettention.Proud.HostID[] __remote0 = new Nettention.Proud.HostID[1] {remote};
-		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_ReceiptVerifyFailure, (Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerifyFailure);
+		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_ReceiptVerifyFailure, Common.Ack_ReceiptVerifyFailure);
 	}
 
 	public bool Ack_ReceiptVerifyFailure(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret)
@@ -576,12 +575,12 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
 #if !BIT_PLATFORM_STD_CF10
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerifyFailure);
+		 msg.Write(Common.Ack_ReceiptVerifyFailure);
 #else
-		 msg.Write((Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerifyFailure);
+		 msg.Write(Common.Ack_ReceiptVerifyFailure);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, ret);
-		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_ReceiptVerifyFailure, (Nettention.Proud.RmiID)RmiID.Ack_ReceiptVerifyFailure);
+		 return RmiSend(remotes, rmiContext, msg, RmiName_Ack_ReceiptVerifyFailure, Common.Ack_ReceiptVerifyFailure);
 	}
 }
 }

@@ -31,7 +31,7 @@ namespace dorromex
 			// The receiver dispatches on this id, so it must match the receiving side exactly. The
 			// ids here run in one block, 12196 through 12215, one per message name. A new message
 			// needs a new number, and reusing one would send it to the wrong handler.
-			RmiID rmiId = (RmiID)12196;
+			RmiID rmiId = Common.Info_ZonePlayerUpdate_EntityId;
 			// The id is written before any argument because the receiver reads it first to choose
 			// the handler that parses the rest.
 			msg.Write(rmiId);
@@ -53,7 +53,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12196;
+			RmiID rmiId = Common.Info_ZonePlayerUpdate_EntityId;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,lFromEntityUid);
 			Marshaler.Write(msg,lToEntityUid);
@@ -67,7 +67,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12197;
+			RmiID rmiId = Common.Info_ZonePlayerGuildInfoUpdate;
 			msg.Write(rmiId);
 			// The enum goes through LibCommon.MarshalerC2S_Enum, so its wire form is set there and
 			// not by Marshaler. Renumbering eEntityType changes what the receiver decodes.
@@ -85,7 +85,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12197;
+			RmiID rmiId = Common.Info_ZonePlayerGuildInfoUpdate;
 			msg.Write(rmiId);
 			LibCommon.MarshalerC2S_Enum.Write(msg,type);
 			Marshaler.Write(msg,entityUid);
@@ -101,7 +101,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12198;
+			RmiID rmiId = Common.Info_Move_Actor;
 			msg.Write(rmiId);
 			// The timestamp is written before the entity uid. The receiver must read these two
 			// longs in the same order.
@@ -118,7 +118,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12198;
+			RmiID rmiId = Common.Info_Move_Actor;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,serverTs);
 			Marshaler.Write(msg,entityUid);
@@ -133,7 +133,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12199;
+			RmiID rmiId = Common.Info_Attack_Actor;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,entityUid);
 			// The attacker uid comes first and the target uid second. Both are longs, so only the
@@ -148,7 +148,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12199;
+			RmiID rmiId = Common.Info_Attack_Actor;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,entityUid);
 			Marshaler.Write(msg,targetEntityUid);
@@ -163,7 +163,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12200;
+			RmiID rmiId = Common.Info_Damage_Actor;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,attackEntityUid);
 			Marshaler.Write(msg,attackSkillId);
@@ -178,7 +178,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12200;
+			RmiID rmiId = Common.Info_Damage_Actor;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,attackEntityUid);
 			Marshaler.Write(msg,attackSkillId);
@@ -193,7 +193,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12201;
+			RmiID rmiId = Common.Info_Ship_Move;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,entityUid);
 			LibCommon.MarshalerC2S_GamePlay.Write(msg,pos);
@@ -209,7 +209,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12201;
+			RmiID rmiId = Common.Info_Ship_Move;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,entityUid);
 			LibCommon.MarshalerC2S_GamePlay.Write(msg,pos);
@@ -225,7 +225,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12202;
+			RmiID rmiId = Common.Info_Ship_Attack;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,atkEntityUid);
 			// The cannon position is an enum written through MarshalerC2S_Enum. It sits between
@@ -242,7 +242,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12202;
+			RmiID rmiId = Common.Info_Ship_Attack;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,atkEntityUid);
 			LibCommon.MarshalerC2S_Enum.Write(msg,position);
@@ -259,7 +259,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12203;
+			RmiID rmiId = Common.Info_Ship_Damage;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,atkEntityUid);
 			Marshaler.Write(msg,skillId);
@@ -274,7 +274,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12203;
+			RmiID rmiId = Common.Info_Ship_Damage;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,atkEntityUid);
 			Marshaler.Write(msg,skillId);
@@ -289,7 +289,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12204;
+			RmiID rmiId = Common.Info_Ship_Die;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,entityUid);
 			// The world map id is an int and follows the long uid. Changing it to long would shift
@@ -303,7 +303,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12204;
+			RmiID rmiId = Common.Info_Ship_Die;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,entityUid);
 			Marshaler.Write(msg,worldMapId);
@@ -317,7 +317,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12205;
+			RmiID rmiId = Common.Info_DeckCombat_Attempt;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,attackerShipUid);
 			var remotes = new HostID[1] { remote };
@@ -328,7 +328,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12205;
+			RmiID rmiId = Common.Info_DeckCombat_Attempt;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,attackerShipUid);
 			return this.RmiSend(remotes,rmiContext,msg, RmiName_Info_DeckCombat_Attempt,rmiId);
@@ -341,7 +341,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12206;
+			RmiID rmiId = Common.Info_DeckCombat_EnemyData;
 			msg.Write(rmiId);
 			// The whole list is handed to the GamePlay marshaler, which decides how the count and
 			// elements are laid out.
@@ -354,7 +354,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12206;
+			RmiID rmiId = Common.Info_DeckCombat_EnemyData;
 			msg.Write(rmiId);
 			LibCommon.MarshalerC2S_GamePlay.Write(msg,listData);
 			return this.RmiSend(remotes,rmiContext,msg, RmiName_Info_DeckCombat_EnemyData,rmiId);
@@ -367,7 +367,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12207;
+			RmiID rmiId = Common.Info_DeckCombat_StartPos;
 			msg.Write(rmiId);
 			LibCommon.MarshalerC2S_GamePlay.Write(msg,listStartPos);
 			var remotes = new HostID[1] { remote };
@@ -378,7 +378,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12207;
+			RmiID rmiId = Common.Info_DeckCombat_StartPos;
 			msg.Write(rmiId);
 			LibCommon.MarshalerC2S_GamePlay.Write(msg,listStartPos);
 			return this.RmiSend(remotes,rmiContext,msg, RmiName_Info_DeckCombat_StartPos,rmiId);
@@ -394,7 +394,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12208;
+			RmiID rmiId = Common.Info_DeckCombat_Start;
 			msg.Write(rmiId);
 			var remotes = new HostID[1] { remote };
 			return this.RmiSend(remotes,rmiContext,msg, RmiName_Info_DeckCombat_Start,rmiId);
@@ -404,7 +404,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12208;
+			RmiID rmiId = Common.Info_DeckCombat_Start;
 			msg.Write(rmiId);
 			return this.RmiSend(remotes,rmiContext,msg, RmiName_Info_DeckCombat_Start,rmiId);
 		}
@@ -416,7 +416,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12209;
+			RmiID rmiId = Common.Info_DeckCombat_StartNotify;
 			msg.Write(rmiId);
 			// deckCombatId is the key that Info_DeckCombat_EndNotify sends back later, so both
 			// messages must use the same long for one fight.
@@ -432,7 +432,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12209;
+			RmiID rmiId = Common.Info_DeckCombat_StartNotify;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,deckCombatId);
 			Marshaler.Write(msg,attackerShipUid);
@@ -448,7 +448,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12210;
+			RmiID rmiId = Common.Info_DeckCombat_EndNotify;
 			msg.Write(rmiId);
 			// This is the same deckCombatId that was sent in Info_DeckCombat_StartNotify for this
 			// fight.
@@ -461,7 +461,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12210;
+			RmiID rmiId = Common.Info_DeckCombat_EndNotify;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,deckCombatId);
 			return this.RmiSend(remotes,rmiContext,msg, RmiName_Info_DeckCombat_EndNotify,rmiId);
@@ -474,7 +474,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12211;
+			RmiID rmiId = Common.Info_Island_Appear;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,islandId);
 			// remainingTick is a long written after the int island id. The receiver reads 4 bytes
@@ -488,7 +488,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12211;
+			RmiID rmiId = Common.Info_Island_Appear;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,islandId);
 			Marshaler.Write(msg,remainingTick);
@@ -502,7 +502,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12212;
+			RmiID rmiId = Common.Info_Island_Disappear;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,islandId);
 			var remotes = new HostID[1] { remote };
@@ -513,7 +513,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12212;
+			RmiID rmiId = Common.Info_Island_Disappear;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,islandId);
 			return this.RmiSend(remotes,rmiContext,msg, RmiName_Info_Island_Disappear,rmiId);
@@ -526,7 +526,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12213;
+			RmiID rmiId = Common.Info_Island_Damage;
 			msg.Write(rmiId);
 			// Island damage sends only the EntityDamage, with no attacker uid or skill id, unlike
 			// the ship and actor damage messages.
@@ -539,7 +539,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12213;
+			RmiID rmiId = Common.Info_Island_Damage;
 			msg.Write(rmiId);
 			LibCommon.MarshalerC2S_GamePlay.Write(msg,damage);
 			return this.RmiSend(remotes,rmiContext,msg, RmiName_Info_Island_Damage,rmiId);
@@ -552,7 +552,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12214;
+			RmiID rmiId = Common.Info_GamePlay_GainExp;
 			msg.Write(rmiId);
 			// The experience amount is a long, so the caller's total is sent without narrowing.
 			Marshaler.Write(msg,gainExp);
@@ -564,7 +564,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12214;
+			RmiID rmiId = Common.Info_GamePlay_GainExp;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,gainExp);
 			return this.RmiSend(remotes,rmiContext,msg, RmiName_Info_GamePlay_GainExp,rmiId);
@@ -581,7 +581,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12215;
+			RmiID rmiId = Common.Info_GamePlay_LevelUp;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,entityUid);
 			// The byte is written between the long uid and the float max HP. Widening it changes
@@ -596,7 +596,7 @@ namespace dorromex
 			var msg = new Nettention.Proud.Message();
 			msg.SimplePacketMode = this.core.IsSimplePacketMode();
 			
-			RmiID rmiId = (RmiID)12215;
+			RmiID rmiId = Common.Info_GamePlay_LevelUp;
 			msg.Write(rmiId);
 			Marshaler.Write(msg,entityUid);
 			Marshaler.Write(msg,nextLevel);

@@ -21,16 +21,16 @@ namespace dorromex
 			// field are encoded under the mode core reports at this moment.
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
 			// The ID is the only value that tells the receiver which message this is. The same
-			// literal is passed again to RmiSend, and the two must stay equal. The IDs in this
+			// ID is passed again to RmiSend, and the two must stay equal. The IDs in this
 			// file run from 12129 to 12150, one per message name.
-			RmiID __id = (RmiID)12129;
+			RmiID __id = Common.Ack_Coupon_Use;
 			// The ID must be written ahead of any argument.
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			// The single-host overload wraps the host in a one-element array and otherwise writes
 			// exactly what the array overload writes, so the two overloads must be changed
 			// together. The result of RmiSend is returned unchanged.
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Ack_Coupon_Use,(RmiID)12129);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Ack_Coupon_Use,Common.Ack_Coupon_Use);
 		}
 		/// <summary>
 		/// The message is built once and the same bytes go to every host in remotes.
@@ -39,10 +39,10 @@ namespace dorromex
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12129;
+			RmiID __id = Common.Ack_Coupon_Use;
 			__msg.Write(__id);LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Coupon_Use,(RmiID)12129);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Coupon_Use,Common.Ack_Coupon_Use);
 		}
 		/// <summary>
 		/// Payload order is the result, the day, the reward flag, then the attendance list.
@@ -51,25 +51,25 @@ namespace dorromex
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12130;
+			RmiID __id = Common.Ack_Event_AttendanceList;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			Marshaler.Write(__msg,day);
 			Marshaler.Write(__msg,reward);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,list);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Ack_Event_AttendanceList,(RmiID)12130);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Ack_Event_AttendanceList,Common.Ack_Event_AttendanceList);
 		}
 		public bool Ack_Event_AttendanceList(HostID[] remotes,RmiContext rmiContext,LibCommon.eResult ret, int day, bool reward, System.Collections.Generic.List<LibCommon.Event_Attendance> list)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12130;
+			RmiID __id = Common.Ack_Event_AttendanceList;
 			__msg.Write(__id);LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 Marshaler.Write(__msg,day);
 Marshaler.Write(__msg,reward);
 LibCommon.MarshalerC2S_GamePlay.Write(__msg,list);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Event_AttendanceList,(RmiID)12130);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Event_AttendanceList,Common.Ack_Event_AttendanceList);
 		}
 		/// <summary>
 		/// Here the flag is written before the day, the reverse of the attendance list message, so
@@ -79,23 +79,23 @@ LibCommon.MarshalerC2S_GamePlay.Write(__msg,list);
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12131;
+			RmiID __id = Common.Ack_Event_AttendanceGain;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			Marshaler.Write(__msg,IsAfterAd);
 			Marshaler.Write(__msg,day);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Ack_Event_AttendanceGain,(RmiID)12131);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Ack_Event_AttendanceGain,Common.Ack_Event_AttendanceGain);
 		}
 		public bool Ack_Event_AttendanceGain(HostID[] remotes,RmiContext rmiContext,LibCommon.eResult ret, bool IsAfterAd, int day)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12131;
+			RmiID __id = Common.Ack_Event_AttendanceGain;
 			__msg.Write(__id);LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 Marshaler.Write(__msg,IsAfterAd);
 Marshaler.Write(__msg,day);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Event_AttendanceGain,(RmiID)12131);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Event_AttendanceGain,Common.Ack_Event_AttendanceGain);
 		}
 		/// <summary>
 		/// The ConnectRewardData is written before the list. It is the same type that
@@ -105,59 +105,59 @@ Marshaler.Write(__msg,day);
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12132;
+			RmiID __id = Common.Ack_Event_ConnectRewardList;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,data);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,list);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Ack_Event_ConnectRewardList,(RmiID)12132);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Ack_Event_ConnectRewardList,Common.Ack_Event_ConnectRewardList);
 		}
 		public bool Ack_Event_ConnectRewardList(HostID[] remotes,RmiContext rmiContext,LibCommon.eResult ret, LibCommon.ConnectRewardData data, System.Collections.Generic.List<LibCommon.Event_ConnectReward> list)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12132;
+			RmiID __id = Common.Ack_Event_ConnectRewardList;
 			__msg.Write(__id);LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 LibCommon.MarshalerC2S_GamePlay.Write(__msg,data);
 LibCommon.MarshalerC2S_GamePlay.Write(__msg,list);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Event_ConnectRewardList,(RmiID)12132);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Event_ConnectRewardList,Common.Ack_Event_ConnectRewardList);
 		}
 		public bool Ack_Event_ConnectRewardGain(HostID remote,RmiContext rmiContext,LibCommon.eResult ret)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12133;
+			RmiID __id = Common.Ack_Event_ConnectRewardGain;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Ack_Event_ConnectRewardGain,(RmiID)12133);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Ack_Event_ConnectRewardGain,Common.Ack_Event_ConnectRewardGain);
 		}
 		public bool Ack_Event_ConnectRewardGain(HostID[] remotes,RmiContext rmiContext,LibCommon.eResult ret)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12133;
+			RmiID __id = Common.Ack_Event_ConnectRewardGain;
 			__msg.Write(__id);LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Event_ConnectRewardGain,(RmiID)12133);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Event_ConnectRewardGain,Common.Ack_Event_ConnectRewardGain);
 		}
 		public bool Info_Event_ConnectRewardUpdate(HostID remote,RmiContext rmiContext,LibCommon.ConnectRewardData data)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12134;
+			RmiID __id = Common.Info_Event_ConnectRewardUpdate;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,data);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_Event_ConnectRewardUpdate,(RmiID)12134);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_Event_ConnectRewardUpdate,Common.Info_Event_ConnectRewardUpdate);
 		}
 		public bool Info_Event_ConnectRewardUpdate(HostID[] remotes,RmiContext rmiContext,LibCommon.ConnectRewardData data)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12134;
+			RmiID __id = Common.Info_Event_ConnectRewardUpdate;
 			__msg.Write(__id);LibCommon.MarshalerC2S_GamePlay.Write(__msg,data);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_Event_ConnectRewardUpdate,(RmiID)12134);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_Event_ConnectRewardUpdate,Common.Info_Event_ConnectRewardUpdate);
 		}
 		/// <summary>
 		/// Carries only the result code, written with the enum marshaler like every other ret field
@@ -167,19 +167,19 @@ LibCommon.MarshalerC2S_GamePlay.Write(__msg,list);
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12135;
+			RmiID __id = Common.Info_Disconnect;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_Disconnect,(RmiID)12135);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_Disconnect,Common.Info_Disconnect);
 		}
 		public bool Info_Disconnect(HostID[] remotes,RmiContext rmiContext,LibCommon.eResult ret)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12135;
+			RmiID __id = Common.Info_Disconnect;
 			__msg.Write(__id);LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_Disconnect,(RmiID)12135);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_Disconnect,Common.Info_Disconnect);
 		}
 		/// <summary>
 		/// Info_PlayerData and Info_PlayerData_Update carry an identical PlayerData payload. Only
@@ -189,37 +189,37 @@ LibCommon.MarshalerC2S_GamePlay.Write(__msg,list);
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12136;
+			RmiID __id = Common.Info_PlayerData;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,data);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_PlayerData,(RmiID)12136);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_PlayerData,Common.Info_PlayerData);
 		}
 		public bool Info_PlayerData(HostID[] remotes,RmiContext rmiContext,LibCommon.PlayerData data)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12136;
+			RmiID __id = Common.Info_PlayerData;
 			__msg.Write(__id);LibCommon.MarshalerC2S_GamePlay.Write(__msg,data);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_PlayerData,(RmiID)12136);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_PlayerData,Common.Info_PlayerData);
 		}
 		public bool Info_PlayerData_Update(HostID remote,RmiContext rmiContext,LibCommon.PlayerData data)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12137;
+			RmiID __id = Common.Info_PlayerData_Update;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,data);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_PlayerData_Update,(RmiID)12137);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_PlayerData_Update,Common.Info_PlayerData_Update);
 		}
 		public bool Info_PlayerData_Update(HostID[] remotes,RmiContext rmiContext,LibCommon.PlayerData data)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12137;
+			RmiID __id = Common.Info_PlayerData_Update;
 			__msg.Write(__id);LibCommon.MarshalerC2S_GamePlay.Write(__msg,data);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_PlayerData_Update,(RmiID)12137);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_PlayerData_Update,Common.Info_PlayerData_Update);
 		}
 		/// <summary>
 		/// The key, sword and dsword updates share one shape: a long count followed by a float of
@@ -229,64 +229,64 @@ LibCommon.MarshalerC2S_GamePlay.Write(__msg,list);
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12138;
+			RmiID __id = Common.Info_PlayerData_Update_Key;
 			__msg.Write(__id);
 			Marshaler.Write(__msg,lCurrKey);
 			Marshaler.Write(__msg,fLeftKeySec);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_PlayerData_Update_Key,(RmiID)12138);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_PlayerData_Update_Key,Common.Info_PlayerData_Update_Key);
 		}
 		public bool Info_PlayerData_Update_Key(HostID[] remotes,RmiContext rmiContext,long lCurrKey, float fLeftKeySec)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12138;
+			RmiID __id = Common.Info_PlayerData_Update_Key;
 			__msg.Write(__id);
 Marshaler.Write(__msg,lCurrKey);
 Marshaler.Write(__msg,fLeftKeySec);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_PlayerData_Update_Key,(RmiID)12138);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_PlayerData_Update_Key,Common.Info_PlayerData_Update_Key);
 		}
 		public bool Info_PlayerData_Update_Sword(HostID remote,RmiContext rmiContext,long lCurrSword, float fLeftSwordSec)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12139;
+			RmiID __id = Common.Info_PlayerData_Update_Sword;
 			__msg.Write(__id);
 			Marshaler.Write(__msg,lCurrSword);
 			Marshaler.Write(__msg,fLeftSwordSec);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_PlayerData_Update_Sword,(RmiID)12139);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_PlayerData_Update_Sword,Common.Info_PlayerData_Update_Sword);
 		}
 		public bool Info_PlayerData_Update_Sword(HostID[] remotes,RmiContext rmiContext,long lCurrSword, float fLeftSwordSec)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12139;
+			RmiID __id = Common.Info_PlayerData_Update_Sword;
 			__msg.Write(__id);
 Marshaler.Write(__msg,lCurrSword);
 Marshaler.Write(__msg,fLeftSwordSec);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_PlayerData_Update_Sword,(RmiID)12139);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_PlayerData_Update_Sword,Common.Info_PlayerData_Update_Sword);
 		}
 		public bool Info_PlayerData_Update_DSword(HostID remote,RmiContext rmiContext,long lCurrDSword, float fLeftDSwordSec)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12140;
+			RmiID __id = Common.Info_PlayerData_Update_DSword;
 			__msg.Write(__id);
 			Marshaler.Write(__msg,lCurrDSword);
 			Marshaler.Write(__msg,fLeftDSwordSec);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_PlayerData_Update_DSword,(RmiID)12140);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_PlayerData_Update_DSword,Common.Info_PlayerData_Update_DSword);
 		}
 		public bool Info_PlayerData_Update_DSword(HostID[] remotes,RmiContext rmiContext,long lCurrDSword, float fLeftDSwordSec)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12140;
+			RmiID __id = Common.Info_PlayerData_Update_DSword;
 			__msg.Write(__id);
 Marshaler.Write(__msg,lCurrDSword);
 Marshaler.Write(__msg,fLeftDSwordSec);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_PlayerData_Update_DSword,(RmiID)12140);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_PlayerData_Update_DSword,Common.Info_PlayerData_Update_DSword);
 		}
 		/// <summary>
 		/// Currency goes in its own PlayerMoney payload under 12141 rather than inside PlayerData.
@@ -295,19 +295,19 @@ Marshaler.Write(__msg,fLeftDSwordSec);
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12141;
+			RmiID __id = Common.Info_PlayerMoney_Update;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,data);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_PlayerMoney_Update,(RmiID)12141);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_PlayerMoney_Update,Common.Info_PlayerMoney_Update);
 		}
 		public bool Info_PlayerMoney_Update(HostID[] remotes,RmiContext rmiContext,LibCommon.PlayerMoney data)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12141;
+			RmiID __id = Common.Info_PlayerMoney_Update;
 			__msg.Write(__id);LibCommon.MarshalerC2S_GamePlay.Write(__msg,data);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_PlayerMoney_Update,(RmiID)12141);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_PlayerMoney_Update,Common.Info_PlayerMoney_Update);
 		}
 		/// <summary>
 		/// The title is sent as a bare int with no result code.
@@ -316,19 +316,19 @@ Marshaler.Write(__msg,fLeftDSwordSec);
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12142;
+			RmiID __id = Common.Info_PlayerTitle_Update;
 			__msg.Write(__id);
 			Marshaler.Write(__msg,titleId);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_PlayerTitle_Update,(RmiID)12142);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_PlayerTitle_Update,Common.Info_PlayerTitle_Update);
 		}
 		public bool Info_PlayerTitle_Update(HostID[] remotes,RmiContext rmiContext,int titleId)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12142;
+			RmiID __id = Common.Info_PlayerTitle_Update;
 			__msg.Write(__id);Marshaler.Write(__msg,titleId);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_PlayerTitle_Update,(RmiID)12142);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_PlayerTitle_Update,Common.Info_PlayerTitle_Update);
 		}
 		/// <summary>
 		/// As with player data, Info_ShipData and Info_ShipData_Update send the same ShipData
@@ -338,37 +338,37 @@ Marshaler.Write(__msg,fLeftDSwordSec);
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12143;
+			RmiID __id = Common.Info_ShipData;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,data);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ShipData,(RmiID)12143);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ShipData,Common.Info_ShipData);
 		}
 		public bool Info_ShipData(HostID[] remotes,RmiContext rmiContext,LibCommon.ShipData data)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12143;
+			RmiID __id = Common.Info_ShipData;
 			__msg.Write(__id);LibCommon.MarshalerC2S_GamePlay.Write(__msg,data);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ShipData,(RmiID)12143);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ShipData,Common.Info_ShipData);
 		}
 		public bool Info_ShipData_Update(HostID remote,RmiContext rmiContext,LibCommon.ShipData data)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12144;
+			RmiID __id = Common.Info_ShipData_Update;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,data);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ShipData_Update,(RmiID)12144);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ShipData_Update,Common.Info_ShipData_Update);
 		}
 		public bool Info_ShipData_Update(HostID[] remotes,RmiContext rmiContext,LibCommon.ShipData data)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12144;
+			RmiID __id = Common.Info_ShipData_Update;
 			__msg.Write(__id);LibCommon.MarshalerC2S_GamePlay.Write(__msg,data);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ShipData_Update,(RmiID)12144);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ShipData_Update,Common.Info_ShipData_Update);
 		}
 		/// <summary>
 		/// Info_ActorData, Info_ActorData_Add and Info_ActorData_Update all send a
@@ -378,37 +378,37 @@ Marshaler.Write(__msg,fLeftDSwordSec);
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12145;
+			RmiID __id = Common.Info_ActorData;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,listData);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ActorData,(RmiID)12145);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ActorData,Common.Info_ActorData);
 		}
 		public bool Info_ActorData(HostID[] remotes,RmiContext rmiContext,System.Collections.Generic.List<LibCommon.ActorData> listData)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12145;
+			RmiID __id = Common.Info_ActorData;
 			__msg.Write(__id);LibCommon.MarshalerC2S_GamePlay.Write(__msg,listData);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ActorData,(RmiID)12145);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ActorData,Common.Info_ActorData);
 		}
 		public bool Info_ActorData_Add(HostID remote,RmiContext rmiContext,System.Collections.Generic.List<LibCommon.ActorData> listData)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12146;
+			RmiID __id = Common.Info_ActorData_Add;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,listData);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ActorData_Add,(RmiID)12146);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ActorData_Add,Common.Info_ActorData_Add);
 		}
 		public bool Info_ActorData_Add(HostID[] remotes,RmiContext rmiContext,System.Collections.Generic.List<LibCommon.ActorData> listData)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12146;
+			RmiID __id = Common.Info_ActorData_Add;
 			__msg.Write(__id);LibCommon.MarshalerC2S_GamePlay.Write(__msg,listData);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ActorData_Add,(RmiID)12146);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ActorData_Add,Common.Info_ActorData_Add);
 		}
 		/// <summary>
 		/// Deletion sends only the actor uids as a List&lt;long&gt;, not ActorData records.
@@ -417,37 +417,37 @@ Marshaler.Write(__msg,fLeftDSwordSec);
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12147;
+			RmiID __id = Common.Info_ActorData_Del;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,tActorUid);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ActorData_Del,(RmiID)12147);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ActorData_Del,Common.Info_ActorData_Del);
 		}
 		public bool Info_ActorData_Del(HostID[] remotes,RmiContext rmiContext,System.Collections.Generic.List<long> tActorUid)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12147;
+			RmiID __id = Common.Info_ActorData_Del;
 			__msg.Write(__id);LibCommon.MarshalerC2S_GamePlay.Write(__msg,tActorUid);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ActorData_Del,(RmiID)12147);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ActorData_Del,Common.Info_ActorData_Del);
 		}
 		public bool Info_ActorData_Update(HostID remote,RmiContext rmiContext,System.Collections.Generic.List<LibCommon.ActorData> listData)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12148;
+			RmiID __id = Common.Info_ActorData_Update;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,listData);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ActorData_Update,(RmiID)12148);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ActorData_Update,Common.Info_ActorData_Update);
 		}
 		public bool Info_ActorData_Update(HostID[] remotes,RmiContext rmiContext,System.Collections.Generic.List<LibCommon.ActorData> listData)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12148;
+			RmiID __id = Common.Info_ActorData_Update;
 			__msg.Write(__id);LibCommon.MarshalerC2S_GamePlay.Write(__msg,listData);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ActorData_Update,(RmiID)12148);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ActorData_Update,Common.Info_ActorData_Update);
 		}
 		/// <summary>
 		/// Item data is sent as a Dictionary keyed by long, while Info_ItemData_Add sends a plain
@@ -458,37 +458,37 @@ Marshaler.Write(__msg,fLeftDSwordSec);
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12149;
+			RmiID __id = Common.Info_ItemData;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,listData);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ItemData,(RmiID)12149);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ItemData,Common.Info_ItemData);
 		}
 		public bool Info_ItemData(HostID[] remotes,RmiContext rmiContext,System.Collections.Generic.Dictionary<long, LibCommon.ItemData> listData)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12149;
+			RmiID __id = Common.Info_ItemData;
 			__msg.Write(__id);LibCommon.MarshalerC2S_GamePlay.Write(__msg,listData);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ItemData,(RmiID)12149);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ItemData,Common.Info_ItemData);
 		}
 		public bool Info_ItemData_Add(HostID remote,RmiContext rmiContext,System.Collections.Generic.List<LibCommon.ItemData> listData)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12150;
+			RmiID __id = Common.Info_ItemData_Add;
 			__msg.Write(__id);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,listData);
-			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ItemData_Add,(RmiID)12150);
+			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ItemData_Add,Common.Info_ItemData_Add);
 		}
 		public bool Info_ItemData_Add(HostID[] remotes,RmiContext rmiContext,System.Collections.Generic.List<LibCommon.ItemData> listData)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __id = (RmiID)12150;
+			RmiID __id = Common.Info_ItemData_Add;
 			__msg.Write(__id);LibCommon.MarshalerC2S_GamePlay.Write(__msg,listData);
 
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ItemData_Add,(RmiID)12150);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ItemData_Add,Common.Info_ItemData_Add);
 		}
 	}
 }

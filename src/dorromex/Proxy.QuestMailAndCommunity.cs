@@ -26,7 +26,7 @@ namespace dorromex
 			// passed to RmiSend below and must not clash with any other method. In this file the
 			// acknowledgements use 12086 to 12108, one ID per reply name, shared by both of its
 			// overloads.
-			RmiID __rmiID = (RmiID)12086;
+			RmiID __rmiID = Common.Ack_Quest_GetReward;
 			// Field order is the wire format: first the RmiID, then the result code, then any
 			// payload. The reader takes the fields back in this same order, so moving or inserting
 			// a field here without changing the reader shifts every later value.
@@ -39,7 +39,7 @@ namespace dorromex
 			HostID[] __remotes = new HostID[] { remote };
 			// The bool from RmiSend is returned unchanged, and nothing here retries or logs. The
 			// caller decides what a false result means.
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Quest_GetReward, (RmiID)12086);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Quest_GetReward, Common.Ack_Quest_GetReward);
 		}
 
 		public bool Ack_Quest_GetReward(
@@ -50,14 +50,14 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12086;
+			RmiID __rmiID = Common.Ack_Quest_GetReward;
 			// The result code is an enum and goes through MarshalerC2S_Enum, while plain integers
 			// such as questId go through Marshaler. The reader has to use the matching marshaler
 			// for each field.
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, questId);
 			// The message is built once and then handed to every host in the array.
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Quest_GetReward, (RmiID)12086);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Quest_GetReward, Common.Ack_Quest_GetReward);
 		}
 
 		public bool Ack_Quest_Delete(
@@ -68,13 +68,13 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12087;
+			RmiID __rmiID = Common.Ack_Quest_Delete;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			// This reply has the same two-field layout as the reward reply. Only the ID tells the
 			// two messages apart.
 			Marshaler.Write(__msg, questId);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Quest_Delete, (RmiID)12087);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Quest_Delete, Common.Ack_Quest_Delete);
 		}
 
 		public bool Ack_Quest_Delete(
@@ -85,10 +85,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12087;
+			RmiID __rmiID = Common.Ack_Quest_Delete;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, questId);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Quest_Delete, (RmiID)12087);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Quest_Delete, Common.Ack_Quest_Delete);
 		}
 
 		public bool Ack_Mail_Arrange(
@@ -99,14 +99,14 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12088;
+			RmiID __rmiID = Common.Ack_Mail_Arrange;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			// The whole list is written after the result code as a single value. How it is
 			// encoded, including its element count, is left to MarshalerC2S_GamePlay, so the
 			// receiver must decode it with the matching reader.
 			MarshalerC2S_GamePlay.Write(__msg, tList);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Mail_Arrange, (RmiID)12088);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Mail_Arrange, Common.Ack_Mail_Arrange);
 		}
 
 		public bool Ack_Mail_Arrange(
@@ -117,12 +117,12 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12088;
+			RmiID __rmiID = Common.Ack_Mail_Arrange;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			// The list is written as given whatever ret holds. Callers that have no entries still
 			// pass a list, since this method adds nothing of its own.
 			MarshalerC2S_GamePlay.Write(__msg, tList);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Mail_Arrange, (RmiID)12088);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Mail_Arrange, Common.Ack_Mail_Arrange);
 		}
 
 		/// <summary>
@@ -136,11 +136,11 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12089;
+			RmiID __rmiID = Common.Ack_Mail_GainItem;
 			// Nothing follows the result code, so the message ends here.
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Mail_GainItem, (RmiID)12089);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Mail_GainItem, Common.Ack_Mail_GainItem);
 		}
 
 		public bool Ack_Mail_GainItem(
@@ -150,9 +150,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12089;
+			RmiID __rmiID = Common.Ack_Mail_GainItem;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Mail_GainItem, (RmiID)12089);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Mail_GainItem, Common.Ack_Mail_GainItem);
 		}
 
 		public bool Ack_Mail_Del(
@@ -162,10 +162,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12090;
+			RmiID __rmiID = Common.Ack_Mail_Del;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Mail_Del, (RmiID)12090);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Mail_Del, Common.Ack_Mail_Del);
 		}
 
 		public bool Ack_Mail_Del(
@@ -175,9 +175,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12090;
+			RmiID __rmiID = Common.Ack_Mail_Del;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Mail_Del, (RmiID)12090);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Mail_Del, Common.Ack_Mail_Del);
 		}
 
 		/// <summary>
@@ -192,10 +192,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12091;
+			RmiID __rmiID = Common.Ack_Friend_Request;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Friend_Request, (RmiID)12091);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Friend_Request, Common.Ack_Friend_Request);
 		}
 
 		public bool Ack_Friend_Request(
@@ -205,9 +205,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12091;
+			RmiID __rmiID = Common.Ack_Friend_Request;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Friend_Request, (RmiID)12091);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Friend_Request, Common.Ack_Friend_Request);
 		}
 
 		public bool Ack_Friend_RequestCancel(
@@ -217,10 +217,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12092;
+			RmiID __rmiID = Common.Ack_Friend_RequestCancel;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Friend_RequestCancel, (RmiID)12092);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Friend_RequestCancel, Common.Ack_Friend_RequestCancel);
 		}
 
 		public bool Ack_Friend_RequestCancel(
@@ -230,9 +230,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12092;
+			RmiID __rmiID = Common.Ack_Friend_RequestCancel;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Friend_RequestCancel, (RmiID)12092);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Friend_RequestCancel, Common.Ack_Friend_RequestCancel);
 		}
 
 		public bool Ack_Friend_Accept(
@@ -242,10 +242,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12093;
+			RmiID __rmiID = Common.Ack_Friend_Accept;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Friend_Accept, (RmiID)12093);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Friend_Accept, Common.Ack_Friend_Accept);
 		}
 
 		public bool Ack_Friend_Accept(
@@ -255,9 +255,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12093;
+			RmiID __rmiID = Common.Ack_Friend_Accept;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Friend_Accept, (RmiID)12093);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Friend_Accept, Common.Ack_Friend_Accept);
 		}
 
 		public bool Ack_Friend_Delete(
@@ -267,10 +267,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12094;
+			RmiID __rmiID = Common.Ack_Friend_Delete;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Friend_Delete, (RmiID)12094);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Friend_Delete, Common.Ack_Friend_Delete);
 		}
 
 		public bool Ack_Friend_Delete(
@@ -280,9 +280,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12094;
+			RmiID __rmiID = Common.Ack_Friend_Delete;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Friend_Delete, (RmiID)12094);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Friend_Delete, Common.Ack_Friend_Delete);
 		}
 
 		public bool Ack_Guild_Create(
@@ -292,10 +292,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12095;
+			RmiID __rmiID = Common.Ack_Guild_Create;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_Create, (RmiID)12095);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_Create, Common.Ack_Guild_Create);
 		}
 
 		public bool Ack_Guild_Create(
@@ -305,9 +305,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12095;
+			RmiID __rmiID = Common.Ack_Guild_Create;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_Create, (RmiID)12095);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_Create, Common.Ack_Guild_Create);
 		}
 
 		public bool Ack_Guild_Delete(
@@ -317,10 +317,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12096;
+			RmiID __rmiID = Common.Ack_Guild_Delete;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_Delete, (RmiID)12096);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_Delete, Common.Ack_Guild_Delete);
 		}
 
 		public bool Ack_Guild_Delete(
@@ -330,9 +330,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12096;
+			RmiID __rmiID = Common.Ack_Guild_Delete;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_Delete, (RmiID)12096);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_Delete, Common.Ack_Guild_Delete);
 		}
 
 		public bool Ack_Guild_ChangeEmblem(
@@ -342,10 +342,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12097;
+			RmiID __rmiID = Common.Ack_Guild_ChangeEmblem;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_ChangeEmblem, (RmiID)12097);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_ChangeEmblem, Common.Ack_Guild_ChangeEmblem);
 		}
 
 		public bool Ack_Guild_ChangeEmblem(
@@ -355,9 +355,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12097;
+			RmiID __rmiID = Common.Ack_Guild_ChangeEmblem;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_ChangeEmblem, (RmiID)12097);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_ChangeEmblem, Common.Ack_Guild_ChangeEmblem);
 		}
 
 		public bool Ack_Guild_BuyEmblem(
@@ -367,10 +367,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12098;
+			RmiID __rmiID = Common.Ack_Guild_BuyEmblem;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_BuyEmblem, (RmiID)12098);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_BuyEmblem, Common.Ack_Guild_BuyEmblem);
 		}
 
 		public bool Ack_Guild_BuyEmblem(
@@ -380,9 +380,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12098;
+			RmiID __rmiID = Common.Ack_Guild_BuyEmblem;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_BuyEmblem, (RmiID)12098);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_BuyEmblem, Common.Ack_Guild_BuyEmblem);
 		}
 
 		public bool Ack_Guild_ChangeMaster(
@@ -392,10 +392,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12099;
+			RmiID __rmiID = Common.Ack_Guild_ChangeMaster;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_ChangeMaster, (RmiID)12099);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_ChangeMaster, Common.Ack_Guild_ChangeMaster);
 		}
 
 		public bool Ack_Guild_ChangeMaster(
@@ -405,9 +405,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12099;
+			RmiID __rmiID = Common.Ack_Guild_ChangeMaster;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_ChangeMaster, (RmiID)12099);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_ChangeMaster, Common.Ack_Guild_ChangeMaster);
 		}
 
 		/// <summary>
@@ -421,13 +421,13 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12100;
+			RmiID __rmiID = Common.Ack_Guild_Info;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			// The guild record is written unconditionally, so a failure result still sends
 			// whatever data holds.
 			MarshalerC2S_GamePlay.Write(__msg, data);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_Info, (RmiID)12100);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_Info, Common.Ack_Guild_Info);
 		}
 
 		public bool Ack_Guild_Info(
@@ -438,10 +438,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12100;
+			RmiID __rmiID = Common.Ack_Guild_Info;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_GamePlay.Write(__msg, data);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_Info, (RmiID)12100);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_Info, Common.Ack_Guild_Info);
 		}
 
 		/// <summary>
@@ -456,11 +456,11 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12101;
+			RmiID __rmiID = Common.Ack_Guild_RandomList;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_GamePlay.Write(__msg, tList);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_RandomList, (RmiID)12101);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Guild_RandomList, Common.Ack_Guild_RandomList);
 		}
 
 		public bool Ack_Guild_RandomList(
@@ -471,10 +471,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12101;
+			RmiID __rmiID = Common.Ack_Guild_RandomList;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			MarshalerC2S_GamePlay.Write(__msg, tList);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_RandomList, (RmiID)12101);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Guild_RandomList, Common.Ack_Guild_RandomList);
 		}
 
 		/// <summary>
@@ -488,10 +488,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12102;
+			RmiID __rmiID = Common.Ack_GuildMember_Join;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Join, (RmiID)12102);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Join, Common.Ack_GuildMember_Join);
 		}
 
 		public bool Ack_GuildMember_Join(
@@ -501,9 +501,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12102;
+			RmiID __rmiID = Common.Ack_GuildMember_Join;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Join, (RmiID)12102);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Join, Common.Ack_GuildMember_Join);
 		}
 
 		public bool Ack_GuildMember_Leave(
@@ -513,10 +513,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12103;
+			RmiID __rmiID = Common.Ack_GuildMember_Leave;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Leave, (RmiID)12103);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Leave, Common.Ack_GuildMember_Leave);
 		}
 
 		public bool Ack_GuildMember_Leave(
@@ -526,9 +526,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12103;
+			RmiID __rmiID = Common.Ack_GuildMember_Leave;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Leave, (RmiID)12103);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Leave, Common.Ack_GuildMember_Leave);
 		}
 
 		public bool Ack_GuildMember_Banish(
@@ -538,10 +538,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12104;
+			RmiID __rmiID = Common.Ack_GuildMember_Banish;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Banish, (RmiID)12104);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Banish, Common.Ack_GuildMember_Banish);
 		}
 
 		public bool Ack_GuildMember_Banish(
@@ -551,9 +551,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12104;
+			RmiID __rmiID = Common.Ack_GuildMember_Banish;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Banish, (RmiID)12104);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Banish, Common.Ack_GuildMember_Banish);
 		}
 
 		public bool Ack_GuildMember_Accept(
@@ -563,10 +563,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12105;
+			RmiID __rmiID = Common.Ack_GuildMember_Accept;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Accept, (RmiID)12105);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Accept, Common.Ack_GuildMember_Accept);
 		}
 
 		public bool Ack_GuildMember_Accept(
@@ -576,9 +576,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12105;
+			RmiID __rmiID = Common.Ack_GuildMember_Accept;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Accept, (RmiID)12105);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_GuildMember_Accept, Common.Ack_GuildMember_Accept);
 		}
 
 		/// <summary>
@@ -592,10 +592,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12106;
+			RmiID __rmiID = Common.Ack_Party_Invite;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Party_Invite, (RmiID)12106);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Party_Invite, Common.Ack_Party_Invite);
 		}
 
 		public bool Ack_Party_Invite(
@@ -605,9 +605,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12106;
+			RmiID __rmiID = Common.Ack_Party_Invite;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Party_Invite, (RmiID)12106);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Party_Invite, Common.Ack_Party_Invite);
 		}
 
 		public bool Ack_Party_InviteCancel(
@@ -617,10 +617,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12107;
+			RmiID __rmiID = Common.Ack_Party_InviteCancel;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Party_InviteCancel, (RmiID)12107);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Party_InviteCancel, Common.Ack_Party_InviteCancel);
 		}
 
 		public bool Ack_Party_InviteCancel(
@@ -630,9 +630,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12107;
+			RmiID __rmiID = Common.Ack_Party_InviteCancel;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Party_InviteCancel, (RmiID)12107);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Party_InviteCancel, Common.Ack_Party_InviteCancel);
 		}
 
 		public bool Ack_Party_Accept(
@@ -642,10 +642,10 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12108;
+			RmiID __rmiID = Common.Ack_Party_Accept;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] { remote };
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Party_Accept, (RmiID)12108);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_Ack_Party_Accept, Common.Ack_Party_Accept);
 		}
 
 		public bool Ack_Party_Accept(
@@ -655,9 +655,9 @@ namespace dorromex
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
-			RmiID __rmiID = (RmiID)12108;
+			RmiID __rmiID = Common.Ack_Party_Accept;
 			__msg.Write(__rmiID);MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Party_Accept, (RmiID)12108);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_Ack_Party_Accept, Common.Ack_Party_Accept);
 		}
 
 	}

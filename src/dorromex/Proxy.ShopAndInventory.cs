@@ -24,7 +24,7 @@ namespace dorromex
 		// This numeric id is what the receiving side uses to choose the handler, so it must match
 		// the stub that reads this reply. Ids in this proxy run from 12024 to 12044, one per reply
 		// kind. The single-host and array overloads of a reply share the same id.
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12024;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Shop_Invoice;
 		// The id is written first, before any parameter, because the reader takes it off the front
 		// of the message to dispatch. Writing a parameter ahead of it would make the receiver
 		// dispatch on the wrong bytes.
@@ -52,7 +52,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12025;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Shop_InvoiceInventory;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -70,7 +70,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12025;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Shop_InvoiceInventory;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -89,7 +89,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12026;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Shop_List;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -104,7 +104,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12026;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Shop_List;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -121,7 +121,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12027;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Shop_ItemBuy;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -135,7 +135,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12027;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Shop_ItemBuy;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -147,7 +147,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12028;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Shop_DirectPurchaseList;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -162,7 +162,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12028;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Shop_DirectPurchaseList;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -180,7 +180,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12029;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Shop_DirectPurchaseList2;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -195,7 +195,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12029;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Shop_DirectPurchaseList2;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -212,7 +212,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12030;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Buy_Key;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -227,7 +227,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12030;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Buy_Key;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -244,7 +244,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12031;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Buy_Key_After_Ad;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -258,7 +258,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12031;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Buy_Key_After_Ad;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -274,7 +274,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12032;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Buy_Sword;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -289,7 +289,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12032;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Buy_Sword;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -305,7 +305,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12033;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Buy_Sword_After_Ad;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -319,7 +319,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12033;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Buy_Sword_After_Ad;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -335,7 +335,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12034;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Buy_Auto_Combat_Time;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -350,7 +350,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12034;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Buy_Auto_Combat_Time;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -366,7 +366,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12035;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Buy_Auto_Combat_Time_After_Ad;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -380,7 +380,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12035;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Buy_Auto_Combat_Time_After_Ad;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -396,7 +396,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12036;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemEquip;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -411,7 +411,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12036;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemEquip;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -428,7 +428,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12037;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemUnEquip;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -443,7 +443,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12037;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemUnEquip;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -460,7 +460,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12038;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemSell;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -475,7 +475,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12038;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemSell;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -492,7 +492,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12039;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemSellQty;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -508,7 +508,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12039;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemSellQty;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -526,7 +526,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12040;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemEnchant;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -542,7 +542,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12040;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemEnchant;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -560,7 +560,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12041;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemOptionChange;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -577,7 +577,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12041;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemOptionChange;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -595,7 +595,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12042;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemPreferment;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -609,7 +609,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12042;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemPreferment;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -625,7 +625,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12043;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemDisassemble;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -640,7 +640,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12043;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemDisassemble;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
@@ -657,7 +657,7 @@ namespace dorromex
 	{
 		Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 		__msg.SimplePacketMode = base.core.IsSimplePacketMode();
-		Nettention.Proud.RmiID __rmiid=(Nettention.Proud.RmiID)12044;
+		Nettention.Proud.RmiID __rmiid=Common.Ack_Inven_ItemProduction;
 		__msg.Write(__rmiid);
 		// parameter serialization
 		LibCommon.MarshalerC2S_Enum.Write(__msg,ret);

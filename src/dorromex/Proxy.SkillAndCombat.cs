@@ -20,7 +20,7 @@ namespace dorromex
 			// The ID written at the head of the message and the ID passed to RmiSend must be the
 			// same number. Every reply in this class has its own ID, 12044 through 12065, so a new
 			// reply must not reuse one of them.
-			RmiID __msgID=(RmiID)12044;
+			RmiID __msgID=Common.Ack_Inven_ItemProduction;
 			__msg.Write(__msgID);
 			// The result code always comes right after the ID in every reply here. The fields that
 			// follow (tableId, then iQty) form the wire layout, and the reader must take them in
@@ -30,7 +30,7 @@ namespace dorromex
             Marshaler.Write(__msg,tableId);
             Marshaler.Write(__msg,iQty);
 			// Hands back whatever RmiSend reports. Nothing here retries or logs a failed send.
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Inven_ItemProduction,(Nettention.Proud.RmiID)12044);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Inven_ItemProduction,Common.Ack_Inven_ItemProduction);
 		}
 
 		/// <summary>
@@ -41,7 +41,7 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12045;
+			RmiID __msgID=Common.Ack_Inven_ItemEquipSlotExpansion;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,costType);
@@ -50,7 +50,7 @@ namespace dorromex
 			// be added to the other or the two will disagree on the layout.
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Inven_ItemEquipSlotExpansion,(Nettention.Proud.RmiID)12045);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Inven_ItemEquipSlotExpansion,Common.Ack_Inven_ItemEquipSlotExpansion);
 		}
 
 		/// <summary>
@@ -61,13 +61,13 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12045;
+			RmiID __msgID=Common.Ack_Inven_ItemEquipSlotExpansion;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,costType);
 			// The array overload sends one message to every host in remotes. The caller builds the
 			// array and decides who receives the reply.
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Inven_ItemEquipSlotExpansion,(Nettention.Proud.RmiID)12045);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Inven_ItemEquipSlotExpansion,Common.Ack_Inven_ItemEquipSlotExpansion);
 		}
 		/// <summary>
 		/// 다수 아이템 사용 요청에 대한 결과 응답 (유료 다이아만 사용해 혼자만 보상 필요시 객체 생성해 보상 전송)
@@ -77,7 +77,7 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12046;
+			RmiID __msgID=Common.Ack_Inven_ItemUse;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			// listData goes through the game-play marshaler rather than the enum marshaler. Its
@@ -87,7 +87,7 @@ namespace dorromex
 			
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Inven_ItemUse,(Nettention.Proud.RmiID)12046);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Inven_ItemUse,Common.Ack_Inven_ItemUse);
 		}
 
 		/// <summary>
@@ -98,13 +98,13 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12046;
+			RmiID __msgID=Common.Ack_Inven_ItemUse;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			// The same layout as the single-host overload, with ID 12046. Only the way the
 			// recipients are given differs.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,listData);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Inven_ItemUse,(Nettention.Proud.RmiID)12046);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Inven_ItemUse,Common.Ack_Inven_ItemUse);
 		}
 
 		/// <summary>
@@ -115,14 +115,14 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12047;
+			RmiID __msgID=Common.Ack_Skill_Upgrade;
 			__msg.Write(__msgID);
 			// This reply carries only the result code. The client learns nothing else about the
 			// upgrade from this message.
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Skill_Upgrade,(Nettention.Proud.RmiID)12047);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Skill_Upgrade,Common.Ack_Skill_Upgrade);
 		}
 
 		/// <summary>
@@ -133,10 +133,10 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12047;
+			RmiID __msgID=Common.Ack_Skill_Upgrade;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Skill_Upgrade,(Nettention.Proud.RmiID)12047);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Skill_Upgrade,Common.Ack_Skill_Upgrade);
 		}
 		/// <summary>
 		/// 스킬 초기화 요청에 대한 결과 응답
@@ -146,13 +146,13 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12048;
+			RmiID __msgID=Common.Ack_Skill_Initialize;
 			__msg.Write(__msgID);
 			// Like the upgrade reply, this one carries only the result code.
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Skill_Initialize,(Nettention.Proud.RmiID)12048);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Skill_Initialize,Common.Ack_Skill_Initialize);
 		}
 
 		/// <summary>
@@ -163,10 +163,10 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12048;
+			RmiID __msgID=Common.Ack_Skill_Initialize;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Skill_Initialize,(Nettention.Proud.RmiID)12048);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Skill_Initialize,Common.Ack_Skill_Initialize);
 		}
 		/// <summary>
 		/// 스킬 구입 요청에 대한 결과 응답
@@ -176,7 +176,7 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12049;
+			RmiID __msgID=Common.Ack_Skill_Buy;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			// The bought skill's id follows the result, so the client can tell which purchase the
@@ -184,7 +184,7 @@ namespace dorromex
 			Marshaler.Write(__msg,skillId);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Skill_Buy,(Nettention.Proud.RmiID)12049);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Skill_Buy,Common.Ack_Skill_Buy);
 		}
 
 		/// <summary>
@@ -195,11 +195,11 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12049;
+			RmiID __msgID=Common.Ack_Skill_Buy;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			Marshaler.Write(__msg,skillId);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Skill_Buy,(Nettention.Proud.RmiID)12049);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Skill_Buy,Common.Ack_Skill_Buy);
 		}
 		/// <summary>
 		/// 스킬 포탄 교체 요청에 대한 결과 응답
@@ -209,7 +209,7 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12050;
+			RmiID __msgID=Common.Ack_Skill_ChangeCannonBall;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			Marshaler.Write(__msg,skillId);
@@ -218,7 +218,7 @@ namespace dorromex
 			Marshaler.Write(__msg,slot);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Skill_ChangeCannonBall,(Nettention.Proud.RmiID)12050);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Skill_ChangeCannonBall,Common.Ack_Skill_ChangeCannonBall);
 		}
 
 		/// <summary>
@@ -229,12 +229,12 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12050;
+			RmiID __msgID=Common.Ack_Skill_ChangeCannonBall;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			Marshaler.Write(__msg,skillId);
 			Marshaler.Write(__msg,slot);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Skill_ChangeCannonBall,(Nettention.Proud.RmiID)12050);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Skill_ChangeCannonBall,Common.Ack_Skill_ChangeCannonBall);
 		}
 		/// <summary>
 		/// 고급스킬 업그레이드 요청에 대한 결과 응답
@@ -244,7 +244,7 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12051;
+			RmiID __msgID=Common.Ack_MasterSkill_Upgrade;
 			__msg.Write(__msgID);
 			// The advanced-skill replies use their own IDs, 12051 and 12052, apart from the plain
 			// skill replies (12047 to 12050). A handler registered for one group never receives
@@ -252,7 +252,7 @@ namespace dorromex
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_MasterSkill_Upgrade,(Nettention.Proud.RmiID)12051);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_MasterSkill_Upgrade,Common.Ack_MasterSkill_Upgrade);
 		}
 
 		/// <summary>
@@ -263,10 +263,10 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12051;
+			RmiID __msgID=Common.Ack_MasterSkill_Upgrade;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_MasterSkill_Upgrade,(Nettention.Proud.RmiID)12051);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_MasterSkill_Upgrade,Common.Ack_MasterSkill_Upgrade);
 		}
 		/// <summary>
 		/// 고급스킬 초기화 요청에 대한 결과 응답
@@ -276,12 +276,12 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12052;
+			RmiID __msgID=Common.Ack_MasterSkill_Initialize;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_MasterSkill_Initialize,(Nettention.Proud.RmiID)12052);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_MasterSkill_Initialize,Common.Ack_MasterSkill_Initialize);
 		}
 
 		/// <summary>
@@ -292,10 +292,10 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12052;
+			RmiID __msgID=Common.Ack_MasterSkill_Initialize;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_MasterSkill_Initialize,(Nettention.Proud.RmiID)12052);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_MasterSkill_Initialize,Common.Ack_MasterSkill_Initialize);
 		}
 		/// <summary>
 		/// 전장의 능력 선택에 대한 결과 응답
@@ -305,7 +305,7 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12053;
+			RmiID __msgID=Common.Ack_Ability_Apply;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			Marshaler.Write(__msg,tableId);
@@ -314,7 +314,7 @@ namespace dorromex
 			LibCommon.MarshalerC2S_Enum.Write(__msg,tree);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Ability_Apply,(Nettention.Proud.RmiID)12053);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Ability_Apply,Common.Ack_Ability_Apply);
 		}
 
 		/// <summary>
@@ -325,12 +325,12 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12053;
+			RmiID __msgID=Common.Ack_Ability_Apply;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			Marshaler.Write(__msg,tableId);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,tree);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Ability_Apply,(Nettention.Proud.RmiID)12053);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Ability_Apply,Common.Ack_Ability_Apply);
 		}
 		/// <summary>
 		/// 전장의 능력 초기화 요청에 대한 결과 응답
@@ -340,14 +340,14 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12054;
+			RmiID __msgID=Common.Ack_Ability_Initialize;
 			__msg.Write(__msgID);
 			// Resetting abilities sends back only the result code, unlike applying one, which
 			// echoes tableId and tree.
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Ability_Initialize,(Nettention.Proud.RmiID)12054);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Ability_Initialize,Common.Ack_Ability_Initialize);
 		}
 
 		/// <summary>
@@ -358,10 +358,10 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12054;
+			RmiID __msgID=Common.Ack_Ability_Initialize;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Ability_Initialize,(Nettention.Proud.RmiID)12054);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Ability_Initialize,Common.Ack_Ability_Initialize);
 		}
 		/// <summary>
 		/// 함선 세트 보상 요청에 대한 결과 응답
@@ -371,7 +371,7 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12055;
+			RmiID __msgID=Common.Ack_ShipSet_Reward;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			Marshaler.Write(__msg,groupId);
@@ -380,7 +380,7 @@ namespace dorromex
             Marshaler.Write(__msg, IsAfterAd);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_ShipSet_Reward,(Nettention.Proud.RmiID)12055);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_ShipSet_Reward,Common.Ack_ShipSet_Reward);
 		}
 		/// <summary>
 		/// 함선세트 보상 요청에 대한 결과 응답
@@ -390,12 +390,12 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12055;
+			RmiID __msgID=Common.Ack_ShipSet_Reward;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			Marshaler.Write(__msg,groupId);
 			Marshaler.Write(__msg, IsAfterAd);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_ShipSet_Reward,(Nettention.Proud.RmiID)12055);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_ShipSet_Reward,Common.Ack_ShipSet_Reward);
 		}
 		/// <summary>
 		/// 마을 방에서 액터 이동 요청에 대한 결과 응답
@@ -405,14 +405,14 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12056;
+			RmiID __msgID=Common.Ack_Move_Actor;
 			__msg.Write(__msgID);
 			// Town movement replies carry only the result code. Any position data is not part of
 			// this message.
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Move_Actor,(Nettention.Proud.RmiID)12056);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Move_Actor,Common.Ack_Move_Actor);
 		}
 
 		/// <summary>
@@ -423,10 +423,10 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12056;
+			RmiID __msgID=Common.Ack_Move_Actor;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Move_Actor,(Nettention.Proud.RmiID)12056);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Move_Actor,Common.Ack_Move_Actor);
 		}
 		/// <summary>
 		/// 마을 방에서 액터 공격 요청에 대한 결과 응답
@@ -436,12 +436,12 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12057;
+			RmiID __msgID=Common.Ack_Attack_Actor;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Attack_Actor,(Nettention.Proud.RmiID)12057);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Attack_Actor,Common.Ack_Attack_Actor);
 		}
 
 		/// <summary>
@@ -452,10 +452,10 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12057;
+			RmiID __msgID=Common.Ack_Attack_Actor;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Attack_Actor,(Nettention.Proud.RmiID)12057);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Attack_Actor,Common.Ack_Attack_Actor);
 		}
 		/// <summary>
 		/// 전장 방에서 함선 Control 모드 요청에 대한 결과 응답
@@ -465,7 +465,7 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12058;
+			RmiID __msgID=Common.Ack_Ship_Control_Mode;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			// The mode is written with the same enum marshaler as ret, so both ends must agree on
@@ -473,7 +473,7 @@ namespace dorromex
 			LibCommon.MarshalerC2S_Enum.Write(__msg,e);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Ship_Control_Mode,(Nettention.Proud.RmiID)12058);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Ship_Control_Mode,Common.Ack_Ship_Control_Mode);
 		}
 
 		/// <summary>
@@ -484,11 +484,11 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12058;
+			RmiID __msgID=Common.Ack_Ship_Control_Mode;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,e);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Ship_Control_Mode,(Nettention.Proud.RmiID)12058);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Ship_Control_Mode,Common.Ack_Ship_Control_Mode);
 		}
 		/// <summary>
 		/// 전장 방에서 함선 이동 요청에 대한 결과 응답
@@ -498,7 +498,7 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12059;
+			RmiID __msgID=Common.Ack_Ship_Move;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			// Position and velocity go through the game-play marshaler as Vector3 values, and dir
@@ -508,7 +508,7 @@ namespace dorromex
 			Marshaler.Write(__msg,dir);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Ship_Move,(Nettention.Proud.RmiID)12059);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Ship_Move,Common.Ack_Ship_Move);
 		}
 
 		/// <summary>
@@ -519,13 +519,13 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12059;
+			RmiID __msgID=Common.Ack_Ship_Move;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,pos);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg,velocity);
 			Marshaler.Write(__msg,dir);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Ship_Move,(Nettention.Proud.RmiID)12059);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Ship_Move,Common.Ack_Ship_Move);
 		}
 		/// <summary>
 		/// 전장 방에서 함선 공격 요청에 대한 결과 응답
@@ -535,14 +535,14 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12060;
+			RmiID __msgID=Common.Ack_Ship_Attack;
 			__msg.Write(__msgID);
 			// A battle attack reply carries only the result code, while the battle move reply
 			// (12059) also echoes position, velocity and direction.
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Ship_Attack,(Nettention.Proud.RmiID)12060);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Ship_Attack,Common.Ack_Ship_Attack);
 		}
 
 		/// <summary>
@@ -553,10 +553,10 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12060;
+			RmiID __msgID=Common.Ack_Ship_Attack;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Ship_Attack,(Nettention.Proud.RmiID)12060);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Ship_Attack,Common.Ack_Ship_Attack);
 		}
 		/// <summary>
 		/// 전장 방에서 마을 방이동 요청에 대한 결과 응답
@@ -566,7 +566,7 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12061;
+			RmiID __msgID=Common.Ack_Ship_ReturnVillage;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			Marshaler.Write(__msg,worldMapInfoId);
@@ -577,7 +577,7 @@ namespace dorromex
 			Marshaler.Write(__msg,usPort);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Ship_ReturnVillage,(Nettention.Proud.RmiID)12061);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Ship_ReturnVillage,Common.Ack_Ship_ReturnVillage);
 		}
 
 		/// <summary>
@@ -588,14 +588,14 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12061;
+			RmiID __msgID=Common.Ack_Ship_ReturnVillage;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			Marshaler.Write(__msg,worldMapInfoId);
 			Marshaler.Write(__msg,worldMapChannleId);
 			Marshaler.Write(__msg,pIP);
 			Marshaler.Write(__msg,usPort);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Ship_ReturnVillage,(Nettention.Proud.RmiID)12061);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Ship_ReturnVillage,Common.Ack_Ship_ReturnVillage);
 		}
 		/// <summary>
 		/// 전장 방에서 덱 전투 요청에 대한 결과 응답
@@ -605,7 +605,7 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12062;
+			RmiID __msgID=Common.Ack_DeckCombat_Attempt;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			// targetShipUID is a long, so the receiver must read it as a long. Reading it as an
@@ -613,7 +613,7 @@ namespace dorromex
 			Marshaler.Write(__msg,targetShipUID);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_DeckCombat_Attempt,(Nettention.Proud.RmiID)12062);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_DeckCombat_Attempt,Common.Ack_DeckCombat_Attempt);
 		}
 
 		/// <summary>
@@ -624,11 +624,11 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12062;
+			RmiID __msgID=Common.Ack_DeckCombat_Attempt;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			Marshaler.Write(__msg,targetShipUID);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_DeckCombat_Attempt,(Nettention.Proud.RmiID)12062);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_DeckCombat_Attempt,Common.Ack_DeckCombat_Attempt);
 		}
 		/// <summary>
 		/// 덱 전투 로드 완료
@@ -638,14 +638,14 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12063;
+			RmiID __msgID=Common.Ack_DeckCombat_LoadComplete;
 			__msg.Write(__msgID);
 			// Load-complete carries only the result, under its own ID (12063). It sits between the
 			// attempt (12062) and the end (12064) of boarding combat.
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_DeckCombat_LoadComplete,(Nettention.Proud.RmiID)12063);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_DeckCombat_LoadComplete,Common.Ack_DeckCombat_LoadComplete);
 		}
 
 		/// <summary>
@@ -656,10 +656,10 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12063;
+			RmiID __msgID=Common.Ack_DeckCombat_LoadComplete;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_DeckCombat_LoadComplete,(Nettention.Proud.RmiID)12063);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_DeckCombat_LoadComplete,Common.Ack_DeckCombat_LoadComplete);
 		}
 		/// <summary>
 		/// 덱 전투 종료
@@ -669,13 +669,13 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12064;
+			RmiID __msgID=Common.Ack_DeckCombat_End;
 			__msg.Write(__msgID);
 			// The end-of-combat reply carries only the result code.
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_DeckCombat_End,(Nettention.Proud.RmiID)12064);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_DeckCombat_End,Common.Ack_DeckCombat_End);
 		}
 
 		/// <summary>
@@ -686,10 +686,10 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12064;
+			RmiID __msgID=Common.Ack_DeckCombat_End;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
-			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_DeckCombat_End,(Nettention.Proud.RmiID)12064);
+			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_DeckCombat_End,Common.Ack_DeckCombat_End);
 		}
 		/// <summary>
 		/// HP 포션 사용 요청에 대한 결과 응답
@@ -699,13 +699,13 @@ namespace dorromex
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
 
-			RmiID __msgID=(RmiID)12065;
+			RmiID __msgID=Common.Ack_HPPotion_Use;
 			__msg.Write(__msgID);
 			// The potion reply carries only the result code, under ID 12065.
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
-			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_HPPotion_Use,(Nettention.Proud.RmiID)12065);
+			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_HPPotion_Use,Common.Ack_HPPotion_Use);
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace dorromex
             // same way as the core's other messages. If the two differed, the receiver would
             // misread the message.
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_EntranceLimitation);
+			Nettention.Proud.RmiID __rmiID = Common.Info_EntranceLimitation;
 			// The RMI ID is written before any payload so the receiver can choose the handler
 			// before reading the body. If the payload were written first, every field the receiver
 			// reads would be shifted.
@@ -29,7 +29,7 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_FlatSum_List);
+			Nettention.Proud.RmiID __rmiID = Common.Info_FlatSum_List;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, list);
 			// A single recipient is wrapped in a one-element array so both overloads go through
@@ -44,7 +44,7 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_FlatSum_List);
+			Nettention.Proud.RmiID __rmiID = Common.Info_FlatSum_List;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, list);
 			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_FlatSum_List, Common.Info_FlatSum_List);
@@ -58,7 +58,7 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_FlatSum_Add);
+			Nettention.Proud.RmiID __rmiID = Common.Info_FlatSum_Add;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
 			return RmiSend(new Nettention.Proud.HostID[1] { remote },rmiContext, __msg, RmiName_Info_FlatSum_Add, Common.Info_FlatSum_Add);
@@ -67,7 +67,7 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_FlatSum_Add);
+			Nettention.Proud.RmiID __rmiID = Common.Info_FlatSum_Add;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
 			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_FlatSum_Add, Common.Info_FlatSum_Add);
@@ -81,7 +81,7 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_FlatSum_Del);
+			Nettention.Proud.RmiID __rmiID = Common.Info_FlatSum_Del;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
 			return RmiSend(new Nettention.Proud.HostID[1] { remote },rmiContext, __msg, RmiName_Info_FlatSum_Del, Common.Info_FlatSum_Del);
@@ -90,7 +90,7 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_FlatSum_Del);
+			Nettention.Proud.RmiID __rmiID = Common.Info_FlatSum_Del;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
 			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_FlatSum_Del, Common.Info_FlatSum_Del);
@@ -101,7 +101,7 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_Vip);
+			Nettention.Proud.RmiID __rmiID = Common.Info_Vip;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, pData);
 			return RmiSend(new Nettention.Proud.HostID[1] { remote },rmiContext, __msg, RmiName_Info_Vip, Common.Info_Vip);
@@ -110,7 +110,7 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_Vip);
+			Nettention.Proud.RmiID __rmiID = Common.Info_Vip;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, pData);
 			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_Vip, Common.Info_Vip);
@@ -121,7 +121,7 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Ack_Vip_Reward);
+			Nettention.Proud.RmiID __rmiID = Common.Ack_Vip_Reward;
 			__msg.Write(__rmiID);
 			// The result enum is written with the enum marshaler, not the game-play one. The
 			// reader must use the matching marshaler or the value is misread.
@@ -132,7 +132,7 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Ack_Vip_Reward);
+			Nettention.Proud.RmiID __rmiID = Common.Ack_Vip_Reward;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			return RmiSend(remotes,rmiContext, __msg, RmiName_Ack_Vip_Reward, Common.Ack_Vip_Reward);
@@ -143,7 +143,7 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_Client_Control_Info);
+			Nettention.Proud.RmiID __rmiID = Common.Info_Client_Control_Info;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, pInfo);
 			return RmiSend(new Nettention.Proud.HostID[1] { remote },rmiContext, __msg, RmiName_Info_Client_Control_Info, Common.Info_Client_Control_Info);
@@ -152,7 +152,7 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_Client_Control_Info);
+			Nettention.Proud.RmiID __rmiID = Common.Info_Client_Control_Info;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, pInfo);
 			return RmiSend(remotes,rmiContext, __msg, RmiName_Info_Client_Control_Info, Common.Info_Client_Control_Info);
@@ -164,7 +164,7 @@ namespace dorromex
         {
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-            Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_System_Noti);
+            Nettention.Proud.RmiID __rmiID = Common.Info_System_Noti;
             __msg.Write(__rmiID);
             // Like the reward ack, the notice carries only a result enum, written with the enum
             // marshaler.
@@ -175,7 +175,7 @@ namespace dorromex
         {
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
-            Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)(Common.Info_System_Noti);
+            Nettention.Proud.RmiID __rmiID = Common.Info_System_Noti;
             __msg.Write(__rmiID);
             LibCommon.MarshalerC2S_Enum.Write(__msg, res);
             return RmiSend(remotes, rmiContext, __msg, RmiName_Info_System_Noti, Common.Info_System_Noti);

@@ -15,7 +15,7 @@ namespace dorromex
 			// SimplePacketMode is set before anything is written, so the whole message, including
 			// the RmiID header, is encoded in one mode.
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12006);
+			RmiID __rmiID=Common.Ack_TutorialStep;
 			// The RmiID must be written first. The receiving stub reads it to pick a handler
 			// before it reads any arguments.
 			__msg.Write(__rmiID);
@@ -27,7 +27,7 @@ namespace dorromex
 			// The RmiID passed to RmiSend must equal the one written into the message (12006
 			// here). The name and id are used alongside the message body, so changing one without
 			// the other leaves them out of step.
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_TutorialStep,(Nettention.Proud.RmiID)12006);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_TutorialStep,Common.Ack_TutorialStep);
 		}
 
 		/// <summary>
@@ -38,11 +38,11 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12006);
+			RmiID __rmiID=Common.Ack_TutorialStep;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, step);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_TutorialStep,(Nettention.Proud.RmiID)12006);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_TutorialStep,Common.Ack_TutorialStep);
 		}
 
 		/// <summary>
@@ -53,21 +53,21 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12007);
+			RmiID __rmiID=Common.Ack_ZoneList;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, list);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_ZoneList,(Nettention.Proud.RmiID)12007);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_ZoneList,Common.Ack_ZoneList);
 		}
 
 		public bool Ack_ZoneList(HostID[] remotes, RmiContext rmiContext,LibCommon.List_ZoneData	list)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12007);
+			RmiID __rmiID=Common.Ack_ZoneList;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, list);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_ZoneList,(Nettention.Proud.RmiID)12007);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_ZoneList,Common.Ack_ZoneList);
 		}
 
 		/// <summary>
@@ -77,25 +77,25 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12008);
+			RmiID __rmiID=Common.Ack_ZoneEnter;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, iZoneId);
 			Marshaler.Write(__msg, iChannel);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_ZoneEnter,(Nettention.Proud.RmiID)12008);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_ZoneEnter,Common.Ack_ZoneEnter);
 		}
 
 		public bool Ack_ZoneEnter(HostID[] remotes, RmiContext rmiContext,LibCommon.eResult	ret,int	iZoneId,int	iChannel)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12008);
+			RmiID __rmiID=Common.Ack_ZoneEnter;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, iZoneId);
 			Marshaler.Write(__msg, iChannel);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_ZoneEnter,(Nettention.Proud.RmiID)12008);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_ZoneEnter,Common.Ack_ZoneEnter);
 		}
 
 		/// <summary>
@@ -107,25 +107,25 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12009);
+			RmiID __rmiID=Common.Ack_ZoneEnter2;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, iZoneId);
 			Marshaler.Write(__msg, iChannel);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_ZoneEnter2,(Nettention.Proud.RmiID)12009);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_ZoneEnter2,Common.Ack_ZoneEnter2);
 		}
 
 		public bool Ack_ZoneEnter2(HostID[] remotes, RmiContext rmiContext,LibCommon.eResult	ret,int	iZoneId,int	iChannel)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12009);
+			RmiID __rmiID=Common.Ack_ZoneEnter2;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, iZoneId);
 			Marshaler.Write(__msg, iChannel);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_ZoneEnter2,(Nettention.Proud.RmiID)12009);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_ZoneEnter2,Common.Ack_ZoneEnter2);
 		}
 
 		/// <summary>
@@ -136,7 +136,7 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12010);
+			RmiID __rmiID=Common.Ack_ZoneChange;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, iZoneId);
@@ -146,21 +146,21 @@ namespace dorromex
 			Marshaler.Write(__msg, pIP);
 			Marshaler.Write(__msg, usPort);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_ZoneChange,(Nettention.Proud.RmiID)12010);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_ZoneChange,Common.Ack_ZoneChange);
 		}
 
 		public bool Ack_ZoneChange(HostID[] remotes, RmiContext rmiContext,LibCommon.eResult	ret,int	iZoneId,int	iChannel, string	pIP,ushort	usPort)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12010);
+			RmiID __rmiID=Common.Ack_ZoneChange;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, iZoneId);
 			Marshaler.Write(__msg, iChannel);
 			Marshaler.Write(__msg, pIP);
 			Marshaler.Write(__msg, usPort);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_ZoneChange,(Nettention.Proud.RmiID)12010);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_ZoneChange,Common.Ack_ZoneChange);
 		}
 
 		/// <summary>
@@ -171,25 +171,25 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12011);
+			RmiID __rmiID=Common.Ack_ZoneLoadComplete;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, Pos);
 			Marshaler.Write(__msg, fRotDegreeY);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_ZoneLoadComplete,(Nettention.Proud.RmiID)12011);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_ZoneLoadComplete,Common.Ack_ZoneLoadComplete);
 		}
 
 		public bool Ack_ZoneLoadComplete(HostID[] remotes, RmiContext rmiContext,LibCommon.eResult	ret,LibCommon.Vector3	Pos, float	fRotDegreeY)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12011);
+			RmiID __rmiID=Common.Ack_ZoneLoadComplete;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, Pos);
 			Marshaler.Write(__msg, fRotDegreeY);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_ZoneLoadComplete,(Nettention.Proud.RmiID)12011);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_ZoneLoadComplete,Common.Ack_ZoneLoadComplete);
 		}
 
 		/// <summary>
@@ -200,7 +200,7 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12012);
+			RmiID __rmiID=Common.Ack_OceanNpcStat;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, iZoneId);
@@ -209,20 +209,20 @@ namespace dorromex
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, tMeStat);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, tNpcStat);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_OceanNpcStat,(Nettention.Proud.RmiID)12012);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_OceanNpcStat,Common.Ack_OceanNpcStat);
 		}
 
 		public bool Ack_OceanNpcStat(HostID[] remotes, RmiContext rmiContext,LibCommon.eResult	ret,int	iZoneId, Dictionary<LibCommon.eStat, float>	tMeStat, Dictionary<LibCommon.eStat, float>	tNpcStat)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12012);
+			RmiID __rmiID=Common.Ack_OceanNpcStat;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, iZoneId);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, tMeStat);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, tNpcStat);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_OceanNpcStat,(Nettention.Proud.RmiID)12012);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_OceanNpcStat,Common.Ack_OceanNpcStat);
 		}
 
 		/// <summary>
@@ -233,25 +233,25 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12013);
+			RmiID __rmiID=Common.Ack_ZoneChannelChange;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, worldMapInfoId);
 			Marshaler.Write(__msg, iChannel);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_ZoneChannelChange,(Nettention.Proud.RmiID)12013);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_ZoneChannelChange,Common.Ack_ZoneChannelChange);
 		}
 
 		public bool Ack_ZoneChannelChange(HostID[] remotes, RmiContext rmiContext,LibCommon.eResult	ret,int	worldMapInfoId,int	iChannel)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12013);
+			RmiID __rmiID=Common.Ack_ZoneChannelChange;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, worldMapInfoId);
 			Marshaler.Write(__msg, iChannel);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_ZoneChannelChange,(Nettention.Proud.RmiID)12013);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_ZoneChannelChange,Common.Ack_ZoneChannelChange);
 		}
 
 		/// <summary>
@@ -262,23 +262,23 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12014);
+			RmiID __rmiID=Common.Ack_ZoneChannelDataList;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, list);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_ZoneChannelDataList,(Nettention.Proud.RmiID)12014);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_ZoneChannelDataList,Common.Ack_ZoneChannelDataList);
 		}
 
 		public bool Ack_ZoneChannelDataList(HostID[] remotes, RmiContext rmiContext,LibCommon.eResult	ret, List< LibCommon.ZoneChannelSmallData>	list)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12014);
+			RmiID __rmiID=Common.Ack_ZoneChannelDataList;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, list);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_ZoneChannelDataList,(Nettention.Proud.RmiID)12014);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_ZoneChannelDataList,Common.Ack_ZoneChannelDataList);
 		}
 
 		/// <summary>
@@ -288,23 +288,23 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12015);
+			RmiID __rmiID=Common.Ack_Entity_Unlock;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, unlockData);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Entity_Unlock,(Nettention.Proud.RmiID)12015);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Entity_Unlock,Common.Ack_Entity_Unlock);
 		}
 
 		public bool Ack_Entity_Unlock(HostID[] remotes, RmiContext rmiContext,LibCommon.eResult	ret,LibCommon.EntityUnlockData	unlockData)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12015);
+			RmiID __rmiID=Common.Ack_Entity_Unlock;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, unlockData);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_Entity_Unlock,(Nettention.Proud.RmiID)12015);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_Entity_Unlock,Common.Ack_Entity_Unlock);
 		}
 
 		/// <summary>
@@ -315,27 +315,27 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12016);
+			RmiID __rmiID=Common.Ack_Entity_Equip;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, entityType);
 			Marshaler.Write(__msg, tableId);
 			Marshaler.Write(__msg, slot);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Entity_Equip,(Nettention.Proud.RmiID)12016);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Entity_Equip,Common.Ack_Entity_Equip);
 		}
 
 		public bool Ack_Entity_Equip(HostID[] remotes, RmiContext rmiContext,LibCommon.eResult	ret,LibCommon.eEntityType	entityType,int	tableId,byte	slot)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12016);
+			RmiID __rmiID=Common.Ack_Entity_Equip;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, entityType);
 			Marshaler.Write(__msg, tableId);
 			Marshaler.Write(__msg, slot);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_Entity_Equip,(Nettention.Proud.RmiID)12016);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_Entity_Equip,Common.Ack_Entity_Equip);
 		}
 
 		/// <summary>
@@ -345,23 +345,23 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12017);
+			RmiID __rmiID=Common.Ack_Entity_CrewEmployCancel;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, slot);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Entity_CrewEmployCancel,(Nettention.Proud.RmiID)12017);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Entity_CrewEmployCancel,Common.Ack_Entity_CrewEmployCancel);
 		}
 
 		public bool Ack_Entity_CrewEmployCancel(HostID[] remotes, RmiContext rmiContext,LibCommon.eResult	ret,byte	slot)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12017);
+			RmiID __rmiID=Common.Ack_Entity_CrewEmployCancel;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, slot);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_Entity_CrewEmployCancel,(Nettention.Proud.RmiID)12017);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_Entity_CrewEmployCancel,Common.Ack_Entity_CrewEmployCancel);
 		}
 
 		/// <summary>
@@ -372,21 +372,21 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12018);
+			RmiID __rmiID=Common.Ack_Entity_Upgrade;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Entity_Upgrade,(Nettention.Proud.RmiID)12018);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Entity_Upgrade,Common.Ack_Entity_Upgrade);
 		}
 
 		public bool Ack_Entity_Upgrade(HostID[] remotes, RmiContext rmiContext,LibCommon.eResult	ret)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12018);
+			RmiID __rmiID=Common.Ack_Entity_Upgrade;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_Entity_Upgrade,(Nettention.Proud.RmiID)12018);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_Entity_Upgrade,Common.Ack_Entity_Upgrade);
 		}
 
 		/// <summary>
@@ -396,21 +396,21 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12019);
+			RmiID __rmiID=Common.Ack_Entity_Preferment;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Entity_Preferment,(Nettention.Proud.RmiID)12019);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Entity_Preferment,Common.Ack_Entity_Preferment);
 		}
 
 		public bool Ack_Entity_Preferment(HostID[] remotes, RmiContext rmiContext,LibCommon.eResult	ret)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12019);
+			RmiID __rmiID=Common.Ack_Entity_Preferment;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_Entity_Preferment,(Nettention.Proud.RmiID)12019);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_Entity_Preferment,Common.Ack_Entity_Preferment);
 		}
 
 		/// <summary>
@@ -421,27 +421,27 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12020);
+			RmiID __rmiID=Common.Ack_Entity_EquipSkin;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, entityType);
 			Marshaler.Write(__msg, baseTableId);
 			Marshaler.Write(__msg, skinTableId);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Entity_EquipSkin,(Nettention.Proud.RmiID)12020);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Entity_EquipSkin,Common.Ack_Entity_EquipSkin);
 		}
 
 		public bool Ack_Entity_EquipSkin(HostID[] remotes, RmiContext rmiContext,LibCommon.eResult	ret,LibCommon.eEntityType	entityType,int	baseTableId,int	skinTableId)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12020);
+			RmiID __rmiID=Common.Ack_Entity_EquipSkin;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, entityType);
 			Marshaler.Write(__msg, baseTableId);
 			Marshaler.Write(__msg, skinTableId);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_Entity_EquipSkin,(Nettention.Proud.RmiID)12020);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_Entity_EquipSkin,Common.Ack_Entity_EquipSkin);
 		}
 
 		/// <summary>
@@ -451,23 +451,23 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12021);
+			RmiID __rmiID=Common.Ack_Shop_RandomBoxList;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Shop_RandomBoxList,(Nettention.Proud.RmiID)12021);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Shop_RandomBoxList,Common.Ack_Shop_RandomBoxList);
 		}
 
 		public bool Ack_Shop_RandomBoxList(HostID[] remotes, RmiContext rmiContext,LibCommon.eResult	ret, List< LibCommon.ShopRandomBox>	listData)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12021);
+			RmiID __rmiID=Common.Ack_Shop_RandomBoxList;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_Shop_RandomBoxList,(Nettention.Proud.RmiID)12021);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_Shop_RandomBoxList,Common.Ack_Shop_RandomBoxList);
 		}
 
 		/// <summary>
@@ -478,21 +478,21 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12022);
+			RmiID __rmiID=Common.notify_shop_free_randombox_remaintime_z_u;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_notify_shop_free_randombox_remaintime_z_u,(Nettention.Proud.RmiID)12022);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_notify_shop_free_randombox_remaintime_z_u,Common.notify_shop_free_randombox_remaintime_z_u);
 		}
 
 		public bool notify_shop_free_randombox_remaintime_z_u(HostID[] remotes, RmiContext rmiContext, List< LibCommon.ShopRandomBox>	listData)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12022);
+			RmiID __rmiID=Common.notify_shop_free_randombox_remaintime_z_u;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_notify_shop_free_randombox_remaintime_z_u,(Nettention.Proud.RmiID)12022);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_notify_shop_free_randombox_remaintime_z_u,Common.notify_shop_free_randombox_remaintime_z_u);
 		}
 
 		/// <summary>
@@ -502,23 +502,23 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12023);
+			RmiID __rmiID=Common.Ack_Shop_RandomBoxBuy;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, tGainItem);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Shop_RandomBoxBuy,(Nettention.Proud.RmiID)12023);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Shop_RandomBoxBuy,Common.Ack_Shop_RandomBoxBuy);
 		}
 
 		public bool Ack_Shop_RandomBoxBuy(HostID[] remotes, RmiContext rmiContext,LibCommon.eResult	ret, List< LibCommon.DropItem>	tGainItem)
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12023);
+			RmiID __rmiID=Common.Ack_Shop_RandomBoxBuy;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, tGainItem);
-			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_Shop_RandomBoxBuy,(Nettention.Proud.RmiID)12023);
+			return RmiSend(remotes, rmiContext, __msg,RmiName_Ack_Shop_RandomBoxBuy,Common.Ack_Shop_RandomBoxBuy);
 		}
 
 		/// <summary>
@@ -530,7 +530,7 @@ namespace dorromex
 		{
 			Message __msg=new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __rmiID=(RmiID)(12024);
+			RmiID __rmiID=Common.Ack_Shop_Invoice;
 			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, ret);
 			LibCommon.MarshalerC2S_Enum.Write(__msg, type);
@@ -540,7 +540,7 @@ namespace dorromex
 			// fixed-width fields before it.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, list);
 			HostID[] __remotes = new HostID[] {remote};
-			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Shop_Invoice,(Nettention.Proud.RmiID)12024);
+			return RmiSend(__remotes, rmiContext, __msg,RmiName_Ack_Shop_Invoice,Common.Ack_Shop_Invoice);
 		}
 	}
 }

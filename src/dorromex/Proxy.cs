@@ -281,7 +281,7 @@ namespace dorromex
             // 12001 marks this RMI on the wire. Both overloads of Ack_GameServerEnter use the same
             // number. It stays distinct from the other replies in this file, which run 12002 to
             // 12005.
-            RmiID _local_rmi_id = (RmiID)12001;
+            RmiID _local_rmi_id = Common.Ack_GameServerEnter;
             // The ID is written first and the result after it. The receiving side reads them back
             // in that same order, so the order of these Write calls is part of the wire format.
             _local_rmi_send_packet.Write(_local_rmi_id);
@@ -309,7 +309,7 @@ namespace dorromex
             _local_rmi_send_packet.SimplePacketMode = this.core.IsSimplePacketMode();
             // This uses the same ID as the single-host overload, so the receiver cannot tell which
             // overload built the packet.
-            RmiID _local_rmi_id = (RmiID)12001;
+            RmiID _local_rmi_id = Common.Ack_GameServerEnter;
             _local_rmi_send_packet.Write(_local_rmi_id);
             MarshalerC2S_Enum.Write(_local_rmi_send_packet, ret);
 
@@ -325,7 +325,7 @@ namespace dorromex
         {
             Message _local_rmi_send_packet = new Message();
             _local_rmi_send_packet.SimplePacketMode = this.core.IsSimplePacketMode();
-            RmiID _local_rmi_id = (RmiID)12002;
+            RmiID _local_rmi_id = Common.Ack_PlayerCreate;
             _local_rmi_send_packet.Write(_local_rmi_id);
             MarshalerC2S_Enum.Write(_local_rmi_send_packet, ret);
 
@@ -341,7 +341,7 @@ namespace dorromex
         {
             Message _local_rmi_send_packet = new Message();
             _local_rmi_send_packet.SimplePacketMode = this.core.IsSimplePacketMode();
-            RmiID _local_rmi_id = (RmiID)12002;
+            RmiID _local_rmi_id = Common.Ack_PlayerCreate;
             _local_rmi_send_packet.Write(_local_rmi_id);
             MarshalerC2S_Enum.Write(_local_rmi_send_packet, ret);
 
@@ -355,7 +355,7 @@ namespace dorromex
         {
             Message _local_rmi_send_packet = new Message();
             _local_rmi_send_packet.SimplePacketMode = this.core.IsSimplePacketMode();
-            RmiID _local_rmi_id = (RmiID)12003;
+            RmiID _local_rmi_id = Common.Ack_PlayerDelete;
             _local_rmi_send_packet.Write(_local_rmi_id);
             MarshalerC2S_Enum.Write(_local_rmi_send_packet, ret);
 
@@ -371,7 +371,7 @@ namespace dorromex
         {
             Message _local_rmi_send_packet = new Message();
             _local_rmi_send_packet.SimplePacketMode = this.core.IsSimplePacketMode();
-            RmiID _local_rmi_id = (RmiID)12003;
+            RmiID _local_rmi_id = Common.Ack_PlayerDelete;
             _local_rmi_send_packet.Write(_local_rmi_id);
             MarshalerC2S_Enum.Write(_local_rmi_send_packet, ret);
 
@@ -385,7 +385,7 @@ namespace dorromex
         {
             Message _local_rmi_send_packet = new Message();
             _local_rmi_send_packet.SimplePacketMode = this.core.IsSimplePacketMode();
-            RmiID _local_rmi_id = (RmiID)12004;
+            RmiID _local_rmi_id = Common.Ack_PlayerDataLoad;
             _local_rmi_send_packet.Write(_local_rmi_id);
             MarshalerC2S_Enum.Write(_local_rmi_send_packet, ret);
 
@@ -401,7 +401,7 @@ namespace dorromex
         {
             Message _local_rmi_send_packet = new Message();
             _local_rmi_send_packet.SimplePacketMode = this.core.IsSimplePacketMode();
-            RmiID _local_rmi_id = (RmiID)12004;
+            RmiID _local_rmi_id = Common.Ack_PlayerDataLoad;
             _local_rmi_send_packet.Write(_local_rmi_id);
             MarshalerC2S_Enum.Write(_local_rmi_send_packet, ret);
 
@@ -415,7 +415,7 @@ namespace dorromex
         {
             Message _local_rmi_send_packet = new Message();
             _local_rmi_send_packet.SimplePacketMode = this.core.IsSimplePacketMode();
-            RmiID _local_rmi_id = (RmiID)12005;
+            RmiID _local_rmi_id = Common.Ack_PlayerOpenWorldMap;
             _local_rmi_send_packet.Write(_local_rmi_id);
             MarshalerC2S_Enum.Write(_local_rmi_send_packet, ret);
 
@@ -431,7 +431,7 @@ namespace dorromex
         {
             Message _local_rmi_send_packet = new Message();
             _local_rmi_send_packet.SimplePacketMode = this.core.IsSimplePacketMode();
-            RmiID _local_rmi_id = (RmiID)12005;
+            RmiID _local_rmi_id = Common.Ack_PlayerOpenWorldMap;
             _local_rmi_send_packet.Write(_local_rmi_id);
             MarshalerC2S_Enum.Write(_local_rmi_send_packet, ret);
 
