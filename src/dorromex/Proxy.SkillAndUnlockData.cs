@@ -47,11 +47,11 @@ namespace dorromex
 			// is framed the way the connected core expects. Setting it after the writes, or
 			// leaving it at the Message default, could produce framing the core does not match.
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_ItemData_Del;
+			RmiID __rmiID = Id_Info_ItemData_Del;
 			// The method identifier must be the first thing in the message. The receiver reads it
 			// first to choose how to decode the rest. Writing any argument ahead of it would shift
 			// every field that follows.
-			__msg.Write(__items);
+			__msg.Write(__rmiID);
 			// The list goes through the shared game play marshaler rather than the library's
 			// generic one. The receiving side must read it with the matching reader, in the same
 			// position, for the payload to line up.
@@ -74,8 +74,8 @@ namespace dorromex
 			// change to the layout has to be made in both places or the two paths will disagree.
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_ItemData_Del;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_ItemData_Del;
+			__msg.Write(__rmiID);
 			// The item identifiers are written as a list of longs, so the removal is identified by
 			// these values alone and no item records are sent.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, tItemUid);
@@ -92,8 +92,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_ItemData_Update;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_ItemData_Update;
+			__msg.Write(__rmiID);
 			// The whole list of item data is written in one message. Its element order is
 			// preserved as the marshaler writes it.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
@@ -109,8 +109,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_ItemData_Update;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_ItemData_Update;
+			__msg.Write(__rmiID);
 			// This writes the same bytes as the single host update above. Keep the two in step.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Info_ItemData_Update, Id_Info_ItemData_Update);
@@ -124,8 +124,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_SkillData;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_SkillData;
+			__msg.Write(__rmiID);
 			// The full skill list is written in one message under the Info_SkillData identifier.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
 			
@@ -140,8 +140,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_SkillData;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_SkillData;
+			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Info_SkillData, Id_Info_SkillData);
 		}
@@ -154,8 +154,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_SkillData_Add;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_SkillData_Add;
+			__msg.Write(__rmiID);
 			// This overload takes the List_SkillData type, not the generic list used by
 			// Info_SkillData. The marshaler overload chosen, and so the bytes written, follow from
 			// that declared type. The receiver must expect the same type for this identifier.
@@ -172,8 +172,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_SkillData_Add;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_SkillData_Add;
+			__msg.Write(__rmiID);
 			// The payload type must match the single host add overload so that both paths write
 			// the same bytes.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
@@ -188,8 +188,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_SkillData_Del;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_SkillData_Del;
+			__msg.Write(__rmiID);
 			// Deleting a skill sends the full skill data record, not only a key. The receiver
 			// reads a whole SkillData here.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
@@ -205,8 +205,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_SkillData_Del;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_SkillData_Del;
+			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Info_SkillData_Del, Id_Info_SkillData_Del);
 		}
@@ -219,8 +219,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_SkillData_Update;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_SkillData_Update;
+			__msg.Write(__rmiID);
 			// The update sends one skill record, unlike Info_SkillData, which sends a list. The
 			// two identifiers must not be swapped, or the receiver would try to read a list where
 			// a single record was written.
@@ -237,8 +237,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_SkillData_Update;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_SkillData_Update;
+			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Info_SkillData_Update, Id_Info_SkillData_Update);
 		}
@@ -251,8 +251,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_MasterSkillData;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_MasterSkillData;
+			__msg.Write(__rmiID);
 			// The two shorts are written before the list, usable points first and maximum second.
 			// Both have the same type, so swapping them would still compile and send a message of
 			// the right size, and the receiver would quietly read each value as the other. Keep
@@ -274,8 +274,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_MasterSkillData;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_MasterSkillData;
+			__msg.Write(__rmiID);
 			// This has the same field order as the single host overload: usable points, then
 			// maximum, then the list.
 			Nettention.Proud.Marshaler.Write(__msg, usableMasterSkillPoint);
@@ -292,8 +292,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_MasterSkillData_Add;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_MasterSkillData_Add;
+			__msg.Write(__rmiID);
 			// Adding master skills also resends both point totals ahead of the added entries. This
 			// keeps the receiver's point values current with every change.
 			Nettention.Proud.Marshaler.Write(__msg, usableMasterSkillPoint);
@@ -311,8 +311,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_MasterSkillData_Add;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_MasterSkillData_Add;
+			__msg.Write(__rmiID);
 			Nettention.Proud.Marshaler.Write(__msg, usableMasterSkillPoint);
 			Nettention.Proud.Marshaler.Write(__msg, maxMasterSkillPoint);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, tList);
@@ -327,8 +327,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_MasterSkillData_Del;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_MasterSkillData_Del;
+			__msg.Write(__rmiID);
 			// Deleting one master skill still carries both point totals first, then the single
 			// record that is removed.
 			Nettention.Proud.Marshaler.Write(__msg, usableMasterSkillPoint);
@@ -346,8 +346,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_MasterSkillData_Del;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_MasterSkillData_Del;
+			__msg.Write(__rmiID);
 			// This is the same layout as the single host delete: two shorts, then one
 			// MasterSkillData.
 			Nettention.Proud.Marshaler.Write(__msg, usableMasterSkillPoint);
@@ -364,8 +364,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_MasterSkillData_Update;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_MasterSkillData_Update;
+			__msg.Write(__rmiID);
 			// An update sends both point totals and then a list, the same shape as the add
 			// message. Only the identifier tells the two apart.
 			Nettention.Proud.Marshaler.Write(__msg, usableMasterSkillPoint);
@@ -383,8 +383,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_MasterSkillData_Update;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_MasterSkillData_Update;
+			__msg.Write(__rmiID);
 			Nettention.Proud.Marshaler.Write(__msg, usableMasterSkillPoint);
 			Nettention.Proud.Marshaler.Write(__msg, maxMasterSkillPoint);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, tList);
@@ -399,8 +399,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_UnlockShipData;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_UnlockShipData;
+			__msg.Write(__rmiID);
 			// This sends the full list of unlocked ship data under its own identifier, separate
 			// from the single record update.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
@@ -416,8 +416,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_UnlockShipData;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_UnlockShipData;
+			__msg.Write(__rmiID);
 			// Both ship list overloads write only the identifier and then the list.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Info_UnlockShipData, Id_Info_UnlockShipData);
@@ -431,8 +431,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_UnlockShipData_Update;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_UnlockShipData_Update;
+			__msg.Write(__rmiID);
 			// A single ship record is written here, not a list, to match
 			// Info_UnlockShipData_Update on the receiving side.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
@@ -448,8 +448,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_UnlockShipData_Update;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_UnlockShipData_Update;
+			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Info_UnlockShipData_Update, Id_Info_UnlockShipData_Update);
 		}
@@ -462,8 +462,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_UnlockActorData;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_UnlockActorData;
+			__msg.Write(__rmiID);
 			// This sends the full list of unlocked actor data. The add and update messages each
 			// carry only one record.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
@@ -479,8 +479,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_UnlockActorData;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_UnlockActorData;
+			__msg.Write(__rmiID);
 			// Both actor list overloads share this exact layout.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Info_UnlockActorData, Id_Info_UnlockActorData);
@@ -494,8 +494,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_UnlockActorData_Add;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_UnlockActorData_Add;
+			__msg.Write(__rmiID);
 			// The add message writes a single UnlockActorData. It shares its payload shape with
 			// the update message, so only the identifier distinguishes them.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
@@ -511,8 +511,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_UnlockActorData_Add;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_UnlockActorData_Add;
+			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Info_UnlockActorData_Add, Id_Info_UnlockActorData_Add);
 		}
@@ -525,8 +525,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_UnlockActorData_Update;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_UnlockActorData_Update;
+			__msg.Write(__rmiID);
 			// This is the same single record shape as the add message, sent under the update
 			// identifier.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
@@ -542,8 +542,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_UnlockActorData_Update;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_UnlockActorData_Update;
+			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Info_UnlockActorData_Update, Id_Info_UnlockActorData_Update);
 		}
@@ -556,8 +556,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_EntityLevelData;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_EntityLevelData;
+			__msg.Write(__rmiID);
 			// This sends the full entity level list. Add, delete and update each send one record.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
 			
@@ -572,8 +572,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_EntityLevelData;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_EntityLevelData;
+			__msg.Write(__rmiID);
 			// Both entity level list overloads share this exact layout.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Info_EntityLevelData, Id_Info_EntityLevelData);
@@ -587,8 +587,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_EntityLevelData_Add;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_EntityLevelData_Add;
+			__msg.Write(__rmiID);
 			// The add, delete and update messages for entity levels all carry one EntityLevelData
 			// with an identical layout. The identifier alone decides what the receiver does with
 			// it.
@@ -605,8 +605,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_EntityLevelData_Add;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_EntityLevelData_Add;
+			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Info_EntityLevelData_Add, Id_Info_EntityLevelData_Add);
 		}
@@ -619,8 +619,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_EntityLevelData_Del;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_EntityLevelData_Del;
+			__msg.Write(__rmiID);
 			// Deleting an entity level sends the whole record, not only a key.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
 			
@@ -635,8 +635,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_EntityLevelData_Del;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_EntityLevelData_Del;
+			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Info_EntityLevelData_Del, Id_Info_EntityLevelData_Del);
 		}
@@ -649,8 +649,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_EntityLevelData_Update;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_EntityLevelData_Update;
+			__msg.Write(__rmiID);
 			// The update writes a single entity level record.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
 			
@@ -665,8 +665,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_EntityLevelData_Update;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_EntityLevelData_Update;
+			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Info_EntityLevelData_Update, Id_Info_EntityLevelData_Update);
 		}
@@ -679,8 +679,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_AbilityData;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_AbilityData;
+			__msg.Write(__rmiID);
 			// This sends the full ability list. Add sends one record, and Clear sends no payload
 			// at all.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
@@ -696,8 +696,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_AbilityData;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_AbilityData;
+			__msg.Write(__rmiID);
 			// Both ability list overloads share this exact layout.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, listData);
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Info_AbilityData, Id_Info_AbilityData);
@@ -711,8 +711,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_AbilityData_Add;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_AbilityData_Add;
+			__msg.Write(__rmiID);
 			// Only one ability record is written, which the receiver adds on its side.
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
 			
@@ -727,8 +727,8 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_AbilityData_Add;
-			__msg.Write(__items);
+			RmiID __rmiID = Id_Info_AbilityData_Add;
+			__msg.Write(__rmiID);
 			LibCommon.MarshalerC2S_GamePlay.Write(__msg, data);
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Info_AbilityData_Add, Id_Info_AbilityData_Add);
 		}
@@ -741,10 +741,10 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_AbilityData_Clear;
+			RmiID __rmiID = Id_Info_AbilityData_Clear;
 			// Clear carries no arguments, so the message is the identifier alone. The receiver
 			// must not try to read a payload for it.
-			__msg.Write(__items);
+			__msg.Write(__rmiID);
 			
 			HostID[] __remotes = new HostID[1]{remote};
 			// The remote is wrapped in a one element array, as in every other single host
@@ -759,10 +759,10 @@ namespace dorromex
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
-			RmiID __items = Id_Info_AbilityData_Clear;
+			RmiID __rmiID = Id_Info_AbilityData_Clear;
 			// Nothing follows the identifier here either, which keeps it byte for byte identical
 			// to the single host clear.
-			__msg.Write(__items);
+			__msg.Write(__rmiID);
 			// The return value passes straight through from RmiSend.
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Info_AbilityData_Clear, Id_Info_AbilityData_Clear);
 		}
