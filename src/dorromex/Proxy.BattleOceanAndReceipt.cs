@@ -297,7 +297,7 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 return RmiSend(remotes, rmiContext, msg, RmiName_Info_Battle_Ocean_Equip_Item, Common.Info_Battle_Ocean_Equip_Item);
 	}
 
-	public bool Ack_Battle_Ocean_Start(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res, LibCommon.eBattleOcean ebo, int iShipGroudId, int iRankScore, int iPatternIndex, long lTargetUid)
+	public bool Ack_Battle_Ocean_Start(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res, LibCommon.eBattleOcean battleOcean, int iShipGroudId, int iRankScore, int iPatternIndex, long lTargetUid)
 	{
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
@@ -307,7 +307,7 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 msg.Write(Common.Ack_Battle_Ocean_Start);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, res);
-		 LibCommon.MarshalerC2S_GamePlay.Write(msg, ebo);
+		 LibCommon.MarshalerC2S_GamePlay.Write(msg, battleOcean);
 		 Nettention.Proud.Marshaler.Write(msg, iShipGroudId);
 		 Nettention.Proud.Marshaler.Write(msg, iRankScore);
 		 Nettention.Proud.Marshaler.Write(msg, iPatternIndex);
@@ -316,7 +316,7 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 return RmiSend(__remote0, rmiContext, msg, RmiName_Ack_Battle_Ocean_Start, Common.Ack_Battle_Ocean_Start);
 	}
 
-	public bool Ack_Battle_Ocean_Start(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res, LibCommon.eBattleOcean ebo, int iShipGroudId, int iRankScore, int iPatternIndex, long lTargetUid)
+	public bool Ack_Battle_Ocean_Start(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res, LibCommon.eBattleOcean battleOcean, int iShipGroudId, int iRankScore, int iPatternIndex, long lTargetUid)
 	{
 		 Nettention.Proud.Message msg = new Nettention.Proud.Message();
 		 msg.SimplePacketMode = core.IsSimplePacketMode();
@@ -326,7 +326,7 @@ public partial class Proxy : Nettention.Proud.RmiProxy
 		 msg.Write(Common.Ack_Battle_Ocean_Start);
 #endif
 		 LibCommon.MarshalerC2S_Enum.Write(msg, res);
-		 LibCommon.MarshalerC2S_GamePlay.Write(msg, ebo);
+		 LibCommon.MarshalerC2S_GamePlay.Write(msg, battleOcean);
 		 Nettention.Proud.Marshaler.Write(msg, iShipGroudId);
 		 Nettention.Proud.Marshaler.Write(msg, iRankScore);
 		 Nettention.Proud.Marshaler.Write(msg, iPatternIndex);

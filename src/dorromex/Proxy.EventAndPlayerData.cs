@@ -454,21 +454,21 @@ Marshaler.Write(__msg,fLeftDSwordSec);
 		/// List. The two go through different marshaler overloads, and the reader must expect each
 		/// shape under its own ID.
 		/// </summary>
-		public bool Info_ItemData(HostID remote,RmiContext rmiContext,System.Collections.Generic.Dictionary<long, LibCommon.ItemData> listData)
+		public bool Info_ItemData(HostID remote,RmiContext rmiContext,System.Collections.Generic.Dictionary<long, LibCommon.ItemData> dicData)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
 			RmiID __id = Common.Info_ItemData;
 			__msg.Write(__id);
-			LibCommon.MarshalerC2S_GamePlay.Write(__msg,listData);
+			LibCommon.MarshalerC2S_GamePlay.Write(__msg,dicData);
 			return RmiSend(new HostID[]{remote},rmiContext,__msg,RmiName_Info_ItemData,Common.Info_ItemData);
 		}
-		public bool Info_ItemData(HostID[] remotes,RmiContext rmiContext,System.Collections.Generic.Dictionary<long, LibCommon.ItemData> listData)
+		public bool Info_ItemData(HostID[] remotes,RmiContext rmiContext,System.Collections.Generic.Dictionary<long, LibCommon.ItemData> dicData)
 		{
 			var __msg = new Message();
 			__msg.SimplePacketMode = core.IsSimplePacketMode();
 			RmiID __id = Common.Info_ItemData;
-			__msg.Write(__id);LibCommon.MarshalerC2S_GamePlay.Write(__msg,listData);
+			__msg.Write(__id);LibCommon.MarshalerC2S_GamePlay.Write(__msg,dicData);
 
 			return RmiSend(remotes,rmiContext,__msg,RmiName_Info_ItemData,Common.Info_ItemData);
 		}

@@ -80,14 +80,14 @@ namespace dorromex
 			HostID remote,
 			RmiContext rmiContext,
 			LibCommon.eResult ret,
-			LibCommon.Dictionary_StatData listData)
+			LibCommon.Dictionary_StatData statData)
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
 			RmiID __rmiID = Common.Ack_GamePlay_ShipStat;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
-			MarshalerC2S_GamePlay.Write(__msg, listData);
+			MarshalerC2S_GamePlay.Write(__msg, statData);
 			HostID[] remotes = { remote };
 			return base.RmiSend(remotes, rmiContext, __msg, RmiName_Ack_GamePlay_ShipStat, __rmiID);
 		}
@@ -96,14 +96,14 @@ namespace dorromex
 			HostID[] remotes,
 			RmiContext rmiContext,
 			LibCommon.eResult ret,
-			LibCommon.Dictionary_StatData listData)
+			LibCommon.Dictionary_StatData statData)
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
 			RmiID __rmiID = Common.Ack_GamePlay_ShipStat;
 			__msg.Write(__rmiID);
 			MarshalerC2S_Enum.Write(__msg, ret);
-			MarshalerC2S_GamePlay.Write(__msg, listData);
+			MarshalerC2S_GamePlay.Write(__msg, statData);
 			return base.RmiSend(remotes, rmiContext, __msg, RmiName_Ack_GamePlay_ShipStat, __rmiID);
 		}
 		
@@ -117,7 +117,7 @@ namespace dorromex
 			LibCommon.eResult ret,
 			int actorTableId,
 			bool nextLv,
-			LibCommon.Dictionary_StatData listData)
+			LibCommon.Dictionary_StatData statData)
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -126,7 +126,7 @@ namespace dorromex
 			MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, actorTableId);
 			Marshaler.Write(__msg, nextLv);
-			MarshalerC2S_GamePlay.Write(__msg, listData);
+			MarshalerC2S_GamePlay.Write(__msg, statData);
 			HostID[] remotes = { remote };
 			return base.RmiSend(remotes, rmiContext, __msg, RmiName_Ack_GamePlay_ActorStat, __rmiID);
 		}
@@ -137,7 +137,7 @@ namespace dorromex
 			LibCommon.eResult ret,
 			int actorTableId,
 			bool nextLv,
-			LibCommon.Dictionary_StatData listData)
+			LibCommon.Dictionary_StatData statData)
 		{
 			Message __msg = new Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -146,7 +146,7 @@ namespace dorromex
 			MarshalerC2S_Enum.Write(__msg, ret);
 			Marshaler.Write(__msg, actorTableId);
 			Marshaler.Write(__msg, nextLv);
-			MarshalerC2S_GamePlay.Write(__msg, listData);
+			MarshalerC2S_GamePlay.Write(__msg, statData);
 			return base.RmiSend(remotes, rmiContext, __msg, RmiName_Ack_GamePlay_ActorStat, __rmiID);
 		}
 

@@ -460,7 +460,7 @@ namespace dorromex
 		/// <summary>
 		/// 전장 방에서 함선 Control 모드 요청에 대한 결과 응답
 		/// </summary>
-		public bool Ack_Ship_Control_Mode(HostID remote,RmiContext rmiContext,LibCommon.eResult ret,LibCommon.eShipControlMode e)
+		public bool Ack_Ship_Control_Mode(HostID remote,RmiContext rmiContext,LibCommon.eResult ret,LibCommon.eShipControlMode controlMode)
 		{
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
@@ -470,7 +470,7 @@ namespace dorromex
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
 			// The mode is written with the same enum marshaler as ret, so both ends must agree on
 			// the values of eShipControlMode.
-			LibCommon.MarshalerC2S_Enum.Write(__msg,e);
+			LibCommon.MarshalerC2S_Enum.Write(__msg,controlMode);
 			HostID[] __list = new HostID[1];
 			__list[0] = remote;
 			return RmiSend(__list,rmiContext,__msg,RmiName_Ack_Ship_Control_Mode,Common.Ack_Ship_Control_Mode);
@@ -479,7 +479,7 @@ namespace dorromex
 		/// <summary>
 		/// 전장 방에서 함선 Control 모드 요청에 대한 결과 응답
 		/// </summary>
-		public bool Ack_Ship_Control_Mode(HostID[] remotes,RmiContext rmiContext,LibCommon.eResult ret,LibCommon.eShipControlMode e)
+		public bool Ack_Ship_Control_Mode(HostID[] remotes,RmiContext rmiContext,LibCommon.eResult ret,LibCommon.eShipControlMode controlMode)
 		{
 			Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode=core.IsSimplePacketMode();
@@ -487,7 +487,7 @@ namespace dorromex
 			RmiID __msgID=Common.Ack_Ship_Control_Mode;
 			__msg.Write(__msgID);
 			LibCommon.MarshalerC2S_Enum.Write(__msg,ret);
-			LibCommon.MarshalerC2S_Enum.Write(__msg,e);
+			LibCommon.MarshalerC2S_Enum.Write(__msg,controlMode);
 			return RmiSend(remotes,rmiContext,__msg,RmiName_Ack_Ship_Control_Mode,Common.Ack_Ship_Control_Mode);
 		}
 		/// <summary>

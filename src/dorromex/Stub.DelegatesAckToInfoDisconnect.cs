@@ -18,7 +18,7 @@ namespace dorromex
 		public delegate bool Ack_Battle_Ocean_Player_ProfileDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult res , long lUid );
 		public delegate bool Ack_Battle_Ocean_RankDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret , byte bCategory , int iRankIndex , LibCommon.BattleOceanMyRank pMyRank , List<LibCommon.BattleOceanRank> tList );
 		public delegate bool Ack_Battle_Ocean_RewardDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult res );
-		public delegate bool Ack_Battle_Ocean_StartDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult res , LibCommon.eBattleOcean ebo , int iShipGroudId , int iRankScore , int iPatternIndex , long lTargetUid );
+		public delegate bool Ack_Battle_Ocean_StartDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult res , LibCommon.eBattleOcean battleOcean , int iShipGroudId , int iRankScore , int iPatternIndex , long lTargetUid );
 		public delegate bool Ack_Buy_Auto_Combat_TimeDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret , int iHour );
 		public delegate bool Ack_Buy_Auto_Combat_Time_After_AdDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret );
 		public delegate bool Ack_Buy_KeyDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret , short sQty );
@@ -47,9 +47,9 @@ namespace dorromex
 		public delegate bool Ack_Friend_DeleteDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret );
 		public delegate bool Ack_Friend_RequestCancelDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret );
 		public delegate bool Ack_Friend_RequestDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret );
-		public delegate bool Ack_GamePlay_ActorStatDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret , int actorTableId , bool nextLv , LibCommon.Dictionary_StatData listData );
+		public delegate bool Ack_GamePlay_ActorStatDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret , int actorTableId , bool nextLv , LibCommon.Dictionary_StatData statData );
 		public delegate bool Ack_GamePlay_ResurrectionDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret , LibCommon.eCostType costType );
-		public delegate bool Ack_GamePlay_ShipStatDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret , LibCommon.Dictionary_StatData listData );
+		public delegate bool Ack_GamePlay_ShipStatDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret , LibCommon.Dictionary_StatData statData );
 		public delegate bool Ack_GameServerEnterDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret );
 		public delegate bool Ack_GuildMember_AcceptDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret );
 		public delegate bool Ack_GuildMember_BanishDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret );
@@ -103,7 +103,7 @@ namespace dorromex
 		public delegate bool Ack_ReceiptVerifyRepeatDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret );
 		public delegate bool Ack_ShipSet_RewardDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret , int groupId , bool IsAfterAd );
 		public delegate bool Ack_Ship_AttackDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret );
-		public delegate bool Ack_Ship_Control_ModeDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret , LibCommon.eShipControlMode e );
+		public delegate bool Ack_Ship_Control_ModeDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret , LibCommon.eShipControlMode controlMode );
 		public delegate bool Ack_Ship_MoveDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret , LibCommon.Vector3 pos , LibCommon.Vector3 velocity , float dir );
 		public delegate bool Ack_Ship_ReturnVillageDelegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret , int worldMapInfoId , int worldMapChannleId , string pIP , ushort usPort );
 		public delegate bool Ack_Shop_DirectPurchaseList2Delegate( HostID remote , RmiContext rmiContext , LibCommon.eResult ret , LibCommon.List_DirectPurchase tList );

@@ -90,7 +90,7 @@ namespace dorromex
         /// lists of ItemData instead, and Del sends bare uids, so handlers merge those into this
         /// dictionary by uid.
         /// </summary>
-        public delegate bool Info_ItemDataDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.Dictionary<long, LibCommon.ItemData> listData);
+        public delegate bool Info_ItemDataDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.Dictionary<long, LibCommon.ItemData> dicData);
         public delegate bool Info_ItemData_AddDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<LibCommon.ItemData> listData);
         public delegate bool Info_ItemData_DelDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<long> tItemUid);
         public delegate bool Info_ItemData_UpdateDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<LibCommon.ItemData> listData);

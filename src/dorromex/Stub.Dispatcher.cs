@@ -2784,15 +2784,15 @@ namespace dorromex
 
 					LibCommon.eResult ret;
 					LibCommon.MarshalerC2S_Enum.Read(__msg, out ret);
-					LibCommon.eShipControlMode e;
-					LibCommon.MarshalerC2S_Enum.Read(__msg, out e);
+					LibCommon.eShipControlMode controlMode;
+					LibCommon.MarshalerC2S_Enum.Read(__msg, out controlMode);
 					core.PostCheckReadMessage(__msg, RmiName_Ack_Ship_Control_Mode);
 
 					if (enableNotifyCallFromStub)
 					{
 						string debugString = "";
 						debugString += ret.ToString() + ",";
-						debugString += e.ToString() + ",";
+						debugString += controlMode.ToString() + ",";
 						NotifyCallFromStub(Common.Ack_Ship_Control_Mode, RmiName_Ack_Ship_Control_Mode, debugString);
 					}
 
@@ -2807,7 +2807,7 @@ namespace dorromex
 					}
 
 					long beginTime = PreciseCurrentTime.GetTimeMs();
-					if (!Ack_Ship_Control_Mode(remote, __rmiContext, ret, e))
+					if (!Ack_Ship_Control_Mode(remote, __rmiContext, ret, controlMode))
 						core.ShowNotImplementedRmiWarning(RmiName_Ack_Ship_Control_Mode);
 					if (enableStubProfiling)
 					{
@@ -3219,15 +3219,15 @@ namespace dorromex
 
 					LibCommon.eResult ret;
 					LibCommon.MarshalerC2S_Enum.Read(__msg, out ret);
-					LibCommon.Dictionary_StatData listData;
-					LibCommon.MarshalerC2S_GamePlay.Read(__msg, out listData);
+					LibCommon.Dictionary_StatData statData;
+					LibCommon.MarshalerC2S_GamePlay.Read(__msg, out statData);
 					core.PostCheckReadMessage(__msg, RmiName_Ack_GamePlay_ShipStat);
 
 					if (enableNotifyCallFromStub)
 					{
 						string debugString = "";
 						debugString += ret.ToString() + ",";
-						debugString += listData.ToString() + ",";
+						debugString += statData.ToString() + ",";
 						NotifyCallFromStub(Common.Ack_GamePlay_ShipStat, RmiName_Ack_GamePlay_ShipStat, debugString);
 					}
 
@@ -3242,7 +3242,7 @@ namespace dorromex
 					}
 
 					long beginTime = PreciseCurrentTime.GetTimeMs();
-					if (!Ack_GamePlay_ShipStat(remote, __rmiContext, ret, listData))
+					if (!Ack_GamePlay_ShipStat(remote, __rmiContext, ret, statData))
 						core.ShowNotImplementedRmiWarning(RmiName_Ack_GamePlay_ShipStat);
 					if (enableStubProfiling)
 					{
@@ -3271,8 +3271,8 @@ namespace dorromex
 					Marshaler.Read(__msg, out actorTableId);
 					bool nextLv;
 					Marshaler.Read(__msg, out nextLv);
-					LibCommon.Dictionary_StatData listData;
-					LibCommon.MarshalerC2S_GamePlay.Read(__msg, out listData);
+					LibCommon.Dictionary_StatData statData;
+					LibCommon.MarshalerC2S_GamePlay.Read(__msg, out statData);
 					core.PostCheckReadMessage(__msg, RmiName_Ack_GamePlay_ActorStat);
 
 					if (enableNotifyCallFromStub)
@@ -3281,7 +3281,7 @@ namespace dorromex
 						debugString += ret.ToString() + ",";
 						debugString += actorTableId.ToString() + ",";
 						debugString += nextLv.ToString() + ",";
-						debugString += listData.ToString() + ",";
+						debugString += statData.ToString() + ",";
 						NotifyCallFromStub(Common.Ack_GamePlay_ActorStat, RmiName_Ack_GamePlay_ActorStat, debugString);
 					}
 
@@ -3296,7 +3296,7 @@ namespace dorromex
 					}
 
 					long beginTime = PreciseCurrentTime.GetTimeMs();
-					if (!Ack_GamePlay_ActorStat(remote, __rmiContext, ret, actorTableId, nextLv, listData))
+					if (!Ack_GamePlay_ActorStat(remote, __rmiContext, ret, actorTableId, nextLv, statData))
 						core.ShowNotImplementedRmiWarning(RmiName_Ack_GamePlay_ActorStat);
 					if (enableStubProfiling)
 					{
@@ -5664,8 +5664,8 @@ namespace dorromex
 
 					LibCommon.eResult res;
 					LibCommon.MarshalerC2S_Enum.Read(__msg, out res);
-					LibCommon.eBattleOcean ebo;
-					LibCommon.MarshalerC2S_GamePlay.Read(__msg, out ebo);
+					LibCommon.eBattleOcean battleOcean;
+					LibCommon.MarshalerC2S_GamePlay.Read(__msg, out battleOcean);
 					int iShipGroudId;
 					Marshaler.Read(__msg, out iShipGroudId);
 					int iRankScore;
@@ -5680,7 +5680,7 @@ namespace dorromex
 					{
 						string debugString = "";
 						debugString += res.ToString() + ",";
-						debugString += ebo.ToString() + ",";
+						debugString += battleOcean.ToString() + ",";
 						debugString += iShipGroudId.ToString() + ",";
 						debugString += iRankScore.ToString() + ",";
 						debugString += iPatternIndex.ToString() + ",";
@@ -5699,7 +5699,7 @@ namespace dorromex
 					}
 
 					long beginTime = PreciseCurrentTime.GetTimeMs();
-					if (!Ack_Battle_Ocean_Start(remote, __rmiContext, res, ebo, iShipGroudId, iRankScore, iPatternIndex, lTargetUid))
+					if (!Ack_Battle_Ocean_Start(remote, __rmiContext, res, battleOcean, iShipGroudId, iRankScore, iPatternIndex, lTargetUid))
 						core.ShowNotImplementedRmiWarning(RmiName_Ack_Battle_Ocean_Start);
 					if (enableStubProfiling)
 					{
@@ -7066,14 +7066,14 @@ namespace dorromex
 					__rmiContext.encryptMode = pa.EncryptMode;
 					__rmiContext.compressMode = pa.CompressMode;
 
-					System.Collections.Generic.Dictionary<long, LibCommon.ItemData> listData;
-					LibCommon.MarshalerC2S_GamePlay.Read(__msg, out listData);
+					System.Collections.Generic.Dictionary<long, LibCommon.ItemData> dicData;
+					LibCommon.MarshalerC2S_GamePlay.Read(__msg, out dicData);
 					core.PostCheckReadMessage(__msg, RmiName_Info_ItemData);
 
 					if (enableNotifyCallFromStub)
 					{
 						string debugString = "";
-						debugString += listData.ToString() + ",";
+						debugString += dicData.ToString() + ",";
 						NotifyCallFromStub(Common.Info_ItemData, RmiName_Info_ItemData, debugString);
 					}
 
@@ -7088,7 +7088,7 @@ namespace dorromex
 					}
 
 					long beginTime = PreciseCurrentTime.GetTimeMs();
-					if (!Info_ItemData(remote, __rmiContext, listData))
+					if (!Info_ItemData(remote, __rmiContext, dicData))
 						core.ShowNotImplementedRmiWarning(RmiName_Info_ItemData);
 					if (enableStubProfiling)
 					{

@@ -256,8 +256,8 @@ public partial class Stub : Nettention.Proud.RmiStub
 	/// <summary>
 	/// Echoes the control mode.
 	/// </summary>
-	public delegate bool Ack_Ship_Control_ModeDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, LibCommon.eShipControlMode e);
-	public Ack_Ship_Control_ModeDelegate Ack_Ship_Control_Mode = delegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, LibCommon.eShipControlMode e){return false;};
+	public delegate bool Ack_Ship_Control_ModeDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, LibCommon.eShipControlMode controlMode);
+	public Ack_Ship_Control_ModeDelegate Ack_Ship_Control_Mode = delegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, LibCommon.eShipControlMode controlMode){return false;};
 	/// <summary>
 	/// The reply echoes position, velocity and direction. Info_Ship_Move sends the same three for
 	/// another entity.
@@ -294,14 +294,14 @@ public partial class Stub : Nettention.Proud.RmiStub
 	/// <summary>
 	/// Ship stats come as Dictionary_StatData, a LibCommon type.
 	/// </summary>
-	public delegate bool Ack_GamePlay_ShipStatDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, LibCommon.Dictionary_StatData listData);
-	public Ack_GamePlay_ShipStatDelegate Ack_GamePlay_ShipStat = delegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, LibCommon.Dictionary_StatData listData){return false;};
+	public delegate bool Ack_GamePlay_ShipStatDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, LibCommon.Dictionary_StatData statData);
+	public Ack_GamePlay_ShipStatDelegate Ack_GamePlay_ShipStat = delegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, LibCommon.Dictionary_StatData statData){return false;};
 	/// <summary>
 	/// nextLv presumably selects stats for the next level; the payload uses the same
 	/// Dictionary_StatData type either way.
 	/// </summary>
-	public delegate bool Ack_GamePlay_ActorStatDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, int actorTableId, bool nextLv, LibCommon.Dictionary_StatData listData);
-	public Ack_GamePlay_ActorStatDelegate Ack_GamePlay_ActorStat = delegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, int actorTableId, bool nextLv, LibCommon.Dictionary_StatData listData){return false;};
+	public delegate bool Ack_GamePlay_ActorStatDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, int actorTableId, bool nextLv, LibCommon.Dictionary_StatData statData);
+	public Ack_GamePlay_ActorStatDelegate Ack_GamePlay_ActorStat = delegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, int actorTableId, bool nextLv, LibCommon.Dictionary_StatData statData){return false;};
 	/// <summary>
 	/// type and value come back together with the result.
 	/// </summary>
@@ -462,8 +462,8 @@ public partial class Stub : Nettention.Proud.RmiStub
 	/// <summary>
 	/// Returns the mode, ship group, rank score, pattern index and target uid with the result.
 	/// </summary>
-	public delegate bool Ack_Battle_Ocean_StartDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res, LibCommon.eBattleOcean ebo, int iShipGroudId, int iRankScore, int iPatternIndex, long lTargetUid);
-	public Ack_Battle_Ocean_StartDelegate Ack_Battle_Ocean_Start = delegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res, LibCommon.eBattleOcean ebo, int iShipGroudId, int iRankScore, int iPatternIndex, long lTargetUid){return false;};
+	public delegate bool Ack_Battle_Ocean_StartDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res, LibCommon.eBattleOcean battleOcean, int iShipGroudId, int iRankScore, int iPatternIndex, long lTargetUid);
+	public Ack_Battle_Ocean_StartDelegate Ack_Battle_Ocean_Start = delegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res, LibCommon.eBattleOcean battleOcean, int iShipGroudId, int iRankScore, int iPatternIndex, long lTargetUid){return false;};
 	public delegate bool Ack_Battle_Ocean_PlayCount_RewardDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res);
 	public Ack_Battle_Ocean_PlayCount_RewardDelegate Ack_Battle_Ocean_PlayCount_Reward = delegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult res){return false;};
 	/// <summary>
@@ -592,11 +592,11 @@ public partial class Stub : Nettention.Proud.RmiStub
 	/// a dictionary keyed by long. Each key appears at most once, which the Dictionary type
 	/// enforces.
 	/// </summary>
-	public delegate bool Info_ItemDataDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.Dictionary<long,LibCommon.ItemData> listData);
+	public delegate bool Info_ItemDataDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.Dictionary<long,LibCommon.ItemData> dicData);
 	/// <summary>
 	/// Default ignores the dictionary and returns false.
 	/// </summary>
-	public Info_ItemDataDelegate Info_ItemData = delegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.Dictionary<long,LibCommon.ItemData> listData){return false;};
+	public Info_ItemDataDelegate Info_ItemData = delegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.Dictionary<long,LibCommon.ItemData> dicData){return false;};
 	/// <summary>
 	/// Additions arrive as a List, not a dictionary, so nothing in the type prevents the same item
 	/// appearing twice.

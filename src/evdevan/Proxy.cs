@@ -2211,7 +2211,7 @@ namespace evdevan
 		/// <summary>
 		/// 실시간 모드 전환 요청.
 		/// </summary>
-		public bool Req_Ship_Control_Mode(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , LibCommon.eShipControlMode e)
+		public bool Req_Ship_Control_Mode(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , LibCommon.eShipControlMode controlMode)
 		{ 
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
@@ -2220,7 +2220,7 @@ namespace evdevan
 			Nettention.Proud.RmiID __rmiID = Common.Req_Ship_Control_Mode;
 			__msg.Write(__rmiID); // RMI ID 출력
 
-			LibCommon.MarshalerC2S_Enum.Write(__msg, e); // e 출력
+			LibCommon.MarshalerC2S_Enum.Write(__msg, controlMode); // controlMode 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
 			__sendTo[0] = remote;
@@ -2230,7 +2230,7 @@ namespace evdevan
 		/// <summary>
 		/// Same single-enum payload as the single-host overload.
 		/// </summary>
-		public bool Req_Ship_Control_Mode(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext , LibCommon.eShipControlMode e)
+		public bool Req_Ship_Control_Mode(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext , LibCommon.eShipControlMode controlMode)
 		{ 
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
@@ -2238,7 +2238,7 @@ namespace evdevan
 			Nettention.Proud.RmiID __rmiID = Common.Req_Ship_Control_Mode;
 			__msg.Write(__rmiID); // RMI ID 출력
 
-			LibCommon.MarshalerC2S_Enum.Write(__msg, e); // e 출력
+			LibCommon.MarshalerC2S_Enum.Write(__msg, controlMode); // controlMode 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Ship_Control_Mode, __rmiID);
 		}
@@ -2851,7 +2851,7 @@ namespace evdevan
 		/// 통합 랭킹 리스트.
 		/// </summary>
 		/// <param name="iPage">페이지.</param>
-		public bool Req_Rank_List2(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , int iPage, LibCommon.eRankCategory2 e)
+		public bool Req_Rank_List2(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , int iPage, LibCommon.eRankCategory2 rankCategory)
 		{ 
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
@@ -2863,7 +2863,7 @@ namespace evdevan
 			// The page number is written first, then the category. The page is an int and is not
 			// bounded here.
 			Nettention.Proud.Marshaler.Write(__msg, iPage); // iPage 출력
-			LibCommon.MarshalerC2S_Enum.Write(__msg, e); // e 출력
+			LibCommon.MarshalerC2S_Enum.Write(__msg, rankCategory); // rankCategory 출력
 
 			Nettention.Proud.HostID[] __sendTo = new Nettention.Proud.HostID[1];
 			__sendTo[0] = remote;
@@ -2873,7 +2873,7 @@ namespace evdevan
 		/// <summary>
 		/// Same layout as the single-host overload.
 		/// </summary>
-		public bool Req_Rank_List2(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext , int iPage, LibCommon.eRankCategory2 e)
+		public bool Req_Rank_List2(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext , int iPage, LibCommon.eRankCategory2 rankCategory)
 		{ 
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
@@ -2882,7 +2882,7 @@ namespace evdevan
 			__msg.Write(__rmiID); // RMI ID 출력
 
 			Nettention.Proud.Marshaler.Write(__msg, iPage); // iPage 출력
-			LibCommon.MarshalerC2S_Enum.Write(__msg, e); // e 출력
+			LibCommon.MarshalerC2S_Enum.Write(__msg, rankCategory); // rankCategory 출력
 
 			return RmiSend(remotes, rmiContext, __msg, RmiName_Req_Rank_List2, __rmiID);
 		}
@@ -4074,7 +4074,7 @@ namespace evdevan
 		/// <summary>
 		/// 해전시 입장.
 		/// </summary>
-		public bool Req_Battle_Ocean_Start(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , LibCommon.eBattleOcean ebo, int iShipGroupId, int iRankScore, int iPatternIndex, long lTargetUid)
+		public bool Req_Battle_Ocean_Start(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , LibCommon.eBattleOcean battleOcean, int iShipGroupId, int iRankScore, int iPatternIndex, long lTargetUid)
 		{ 
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
@@ -4083,9 +4083,9 @@ namespace evdevan
 			Nettention.Proud.RmiID __rmiID = Common.Req_Battle_Ocean_Start;
 			__msg.Write(__rmiID); // RMI ID 출력
 
-			// ebo goes through LibCommon.MarshalerC2S_GamePlay rather than MarshalerC2S_Enum, so
+			// battleOcean goes through LibCommon.MarshalerC2S_GamePlay rather than MarshalerC2S_Enum, so
 			// it must be read with the matching helper.
-			LibCommon.MarshalerC2S_GamePlay.Write(__msg, ebo); // ebo 출력
+			LibCommon.MarshalerC2S_GamePlay.Write(__msg, battleOcean); // battleOcean 출력
 			// Four more fields follow in order: ship group, rank score and pattern index as ints,
 			// then the target uid as a long.
 			Nettention.Proud.Marshaler.Write(__msg, iShipGroupId); // iShipGroupId 출력
@@ -4101,7 +4101,7 @@ namespace evdevan
 		/// <summary>
 		/// Same five-field layout as the single-host overload.
 		/// </summary>
-		public bool Req_Battle_Ocean_Start(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext , LibCommon.eBattleOcean ebo, int iShipGroupId, int iRankScore, int iPatternIndex, long lTargetUid)
+		public bool Req_Battle_Ocean_Start(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext , LibCommon.eBattleOcean battleOcean, int iShipGroupId, int iRankScore, int iPatternIndex, long lTargetUid)
 		{ 
 
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
@@ -4109,7 +4109,7 @@ namespace evdevan
 			Nettention.Proud.RmiID __rmiID = Common.Req_Battle_Ocean_Start;
 			__msg.Write(__rmiID); // RMI ID 출력
 
-			LibCommon.MarshalerC2S_GamePlay.Write(__msg, ebo); // ebo 출력
+			LibCommon.MarshalerC2S_GamePlay.Write(__msg, battleOcean); // battleOcean 출력
 			Nettention.Proud.Marshaler.Write(__msg, iShipGroupId); // iShipGroupId 출력
 			Nettention.Proud.Marshaler.Write(__msg, iRankScore); // iRankScore 출력
 			Nettention.Proud.Marshaler.Write(__msg, iPatternIndex); // iPatternIndex 출력

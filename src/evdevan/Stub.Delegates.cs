@@ -35,7 +35,7 @@ namespace evdevan
 
 		/// <summary>	Request to start Battle Ocean. </summary>
 		public delegate bool Req_Battle_Ocean_StartDelegate(HostID remote,RmiContext rmiContext , 
-			LibCommon.eBattleOcean ebo, int iShipGroupId, int iRankScore, int iPatternIndex, long lTargetUid);
+			LibCommon.eBattleOcean battleOcean, int iShipGroupId, int iRankScore, int iPatternIndex, long lTargetUid);
 
 		/// <summary>	Request to buy auto-attack hour. </summary>
 		public delegate bool Req_Buy_Auto_Combat_TimeDelegate(HostID remote,RmiContext rmiContext , 
@@ -329,7 +329,7 @@ namespace evdevan
 
 		/// <summary>	Request to rank list. </summary>
 		public delegate bool Req_Rank_List2Delegate(HostID remote,RmiContext rmiContext , 
-			int iPage, LibCommon.eRankCategory2 e);
+			int iPage, LibCommon.eRankCategory2 rankCategory);
 
 		/// <summary>	Request to Receipt key issue. </summary>
 		public delegate bool Req_ReceiptKeyIssueDelegate(HostID remote,RmiContext rmiContext , 
@@ -357,7 +357,7 @@ namespace evdevan
 
 		/// <summary>	Request to change ship control mode. </summary>
 		public delegate bool Req_Ship_Control_ModeDelegate(HostID remote,RmiContext rmiContext , 
-			LibCommon.eShipControlMode e);
+			LibCommon.eShipControlMode controlMode);
 
 		/// <summary>	Request to moves a ship. </summary>
 		public delegate bool Req_Ship_MoveDelegate(HostID remote,RmiContext rmiContext , 

@@ -65,7 +65,7 @@ namespace evdevan
 		public Req_ShipSet_RewardDelegate Req_ShipSet_Reward = delegate(HostID remote, RmiContext rmiContext, int groupId, bool IsAfterAd){return false;};
 		public Req_Move_ActorDelegate Req_Move_Actor = delegate(HostID remote, RmiContext rmiContext, LibCommon.EntityMove move){return false;};
 		public Req_Attack_ActorDelegate Req_Attack_Actor = delegate(HostID remote, RmiContext rmiContext, long targetEntityUid, LibCommon.EntityAttack attack){return false;};
-		public Req_Ship_Control_ModeDelegate Req_Ship_Control_Mode = delegate(HostID remote, RmiContext rmiContext, LibCommon.eShipControlMode e){return false;};
+		public Req_Ship_Control_ModeDelegate Req_Ship_Control_Mode = delegate(HostID remote, RmiContext rmiContext, LibCommon.eShipControlMode controlMode){return false;};
 		public Req_Ship_MoveDelegate Req_Ship_Move = delegate(HostID remote, RmiContext rmiContext, LibCommon.Vector3 pos, LibCommon.Vector3 velocity, float dir){return false;};
 		public Req_Ship_AttackDelegate Req_Ship_Attack = delegate(HostID remote, RmiContext rmiContext, LibCommon.eShipCannonPosition position, long targetEntityUid, LibCommon.Vector3 dir, LibCommon.Vector3 pos, float fRotDegree, int skillId){return false;};
 		public Req_Ship_ReturnVillageDelegate Req_Ship_ReturnVillage = delegate(HostID remote, RmiContext rmiContext){return false;};
@@ -84,7 +84,7 @@ namespace evdevan
 		public Req_Fishing_GetRewardDelegate Req_Fishing_GetReward = delegate(HostID remote, RmiContext rmiContext){return false;};
 		public Req_Island_EnterDelegate Req_Island_Enter = delegate(HostID remote, RmiContext rmiContext, int islandId){return false;};
 		public Req_Daily_EventDelegate Req_Daily_Event = delegate(HostID remote, RmiContext rmiContext){return false;};
-		public Req_Rank_List2Delegate Req_Rank_List2 = delegate(HostID remote, RmiContext rmiContext, int iPage, LibCommon.eRankCategory2 e){return false;};
+		public Req_Rank_List2Delegate Req_Rank_List2 = delegate(HostID remote, RmiContext rmiContext, int iPage, LibCommon.eRankCategory2 rankCategory){return false;};
 		public Req_Trade_IslandInfoDelegate Req_Trade_IslandInfo = delegate(HostID remote, RmiContext rmiContext, int tradeIslandId){return false;};
 		public Req_Trade_GoodsBuyDelegate Req_Trade_GoodsBuy = delegate(HostID remote, RmiContext rmiContext, int tradeIslandId, int renewalId, int tradeGoodsItemId, short qty){return false;};
 		public Req_Trade_GoodsSellDelegate Req_Trade_GoodsSell = delegate(HostID remote, RmiContext rmiContext, int tradeIslandId, int renewalId, long myItemUid, short qty){return false;};
@@ -119,7 +119,7 @@ namespace evdevan
 		public Req_Battle_Ocean_RankDelegate Req_Battle_Ocean_Rank = delegate(HostID remote, RmiContext rmiContext, byte bCategory, int iRankIndex){return false;};
 		public Req_Battle_Ocean_RewardDelegate Req_Battle_Ocean_Reward = delegate(HostID remote, RmiContext rmiContext){return false;};
 		public Req_Battle_Ocean_Player_ProfileDelegate Req_Battle_Ocean_Player_Profile = delegate(HostID remote, RmiContext rmiContext, long lUid){return false;};
-		public Req_Battle_Ocean_StartDelegate Req_Battle_Ocean_Start = delegate(HostID remote, RmiContext rmiContext, LibCommon.eBattleOcean ebo, int iShipGroupId, int iRankScore, int iPatternIndex, long lTargetUid){return false;};
+		public Req_Battle_Ocean_StartDelegate Req_Battle_Ocean_Start = delegate(HostID remote, RmiContext rmiContext, LibCommon.eBattleOcean battleOcean, int iShipGroupId, int iRankScore, int iPatternIndex, long lTargetUid){return false;};
 		public Req_Battle_Ocean_PlayCount_RewardDelegate Req_Battle_Ocean_PlayCount_Reward = delegate(HostID remote, RmiContext rmiContext){return false;};
 		public Req_Test_Attack_ActorDelegate Req_Test_Attack_Actor = delegate(HostID remote, RmiContext rmiContext, LibCommon.EntityAttack attack, int targetActorTableId, byte masterLv, byte entityLv){return false;};
 		public Req_Event_AttendanceListDelegate Req_Event_AttendanceList = delegate(HostID remote, RmiContext rmiContext){return false;};
@@ -2771,14 +2771,14 @@ namespace evdevan
 					__rmiContext.encryptMode = pa.EncryptMode;
 					__rmiContext.compressMode = pa.CompressMode;
 
-					LibCommon.eShipControlMode e;
-					LibCommon.MarshalerC2S_Enum.Read(__msg, out e);
+					LibCommon.eShipControlMode controlMode;
+					LibCommon.MarshalerC2S_Enum.Read(__msg, out controlMode);
 					core.PostCheckReadMessage(__msg, RmiName_Req_Ship_Control_Mode);
 
 					if (enableNotifyCallFromStub)
 					{
 						string debugString = "";
-						debugString += e.ToString() + ",";
+						debugString += controlMode.ToString() + ",";
 						NotifyCallFromStub(Common.Req_Ship_Control_Mode, RmiName_Req_Ship_Control_Mode, debugString);
 					}
 
@@ -2793,7 +2793,7 @@ namespace evdevan
 					}
 
 					long beginTime = PreciseCurrentTime.GetTimeMs();
-					if (!Req_Ship_Control_Mode(remote, __rmiContext, e))
+					if (!Req_Ship_Control_Mode(remote, __rmiContext, controlMode))
 						core.ShowNotImplementedRmiWarning(RmiName_Req_Ship_Control_Mode);
 					if (enableStubProfiling)
 					{
@@ -3628,15 +3628,15 @@ namespace evdevan
 
 					int iPage;
 					Marshaler.Read(__msg, out iPage);
-					LibCommon.eRankCategory2 e;
-					LibCommon.MarshalerC2S_Enum.Read(__msg, out e);
+					LibCommon.eRankCategory2 rankCategory;
+					LibCommon.MarshalerC2S_Enum.Read(__msg, out rankCategory);
 					core.PostCheckReadMessage(__msg, RmiName_Req_Rank_List2);
 
 					if (enableNotifyCallFromStub)
 					{
 						string debugString = "";
 						debugString += iPage.ToString() + ",";
-						debugString += e.ToString() + ",";
+						debugString += rankCategory.ToString() + ",";
 						NotifyCallFromStub(Common.Req_Rank_List2, RmiName_Req_Rank_List2, debugString);
 					}
 
@@ -3651,7 +3651,7 @@ namespace evdevan
 					}
 
 					long beginTime = PreciseCurrentTime.GetTimeMs();
-					if (!Req_Rank_List2(remote, __rmiContext, iPage, e))
+					if (!Req_Rank_List2(remote, __rmiContext, iPage, rankCategory))
 						core.ShowNotImplementedRmiWarning(RmiName_Req_Rank_List2);
 					if (enableStubProfiling)
 					{
@@ -5222,8 +5222,8 @@ namespace evdevan
 					__rmiContext.encryptMode = pa.EncryptMode;
 					__rmiContext.compressMode = pa.CompressMode;
 
-					LibCommon.eBattleOcean ebo;
-					LibCommon.MarshalerC2S_GamePlay.Read(__msg, out ebo);
+					LibCommon.eBattleOcean battleOcean;
+					LibCommon.MarshalerC2S_GamePlay.Read(__msg, out battleOcean);
 					int iShipGroupId;
 					Marshaler.Read(__msg, out iShipGroupId);
 					int iRankScore;
@@ -5237,7 +5237,7 @@ namespace evdevan
 					if (enableNotifyCallFromStub)
 					{
 						string debugString = "";
-						debugString += ebo.ToString() + ",";
+						debugString += battleOcean.ToString() + ",";
 						debugString += iShipGroupId.ToString() + ",";
 						debugString += iRankScore.ToString() + ",";
 						debugString += iPatternIndex.ToString() + ",";
@@ -5256,7 +5256,7 @@ namespace evdevan
 					}
 
 					long beginTime = PreciseCurrentTime.GetTimeMs();
-					if (!Req_Battle_Ocean_Start(remote, __rmiContext, ebo, iShipGroupId, iRankScore, iPatternIndex, lTargetUid))
+					if (!Req_Battle_Ocean_Start(remote, __rmiContext, battleOcean, iShipGroupId, iRankScore, iPatternIndex, lTargetUid))
 						core.ShowNotImplementedRmiWarning(RmiName_Req_Battle_Ocean_Start);
 					if (enableStubProfiling)
 					{
