@@ -35,7 +35,7 @@ namespace LibCommon
 			for (int i = 0; i < this.m_pReward._dropItemList.Count; i++)
 			{
 				DropItem dropItem = this.m_pReward._dropItemList[i];
-				if (dropItem.dropItemId == 10004)
+				if (dropItem.dropItemId == ConstValue.Define_ItemTableId_Exp)
 				{
 					return dropItem;
 				}

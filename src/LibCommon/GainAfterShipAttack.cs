@@ -21,7 +21,7 @@ namespace LibCommon
 		}
 
 		/// <summary>
-		/// 10004 matches ConstValue.Define_ItemTableId_Exp. Returns the first matching drop, or
+		/// Looks for ConstValue.Define_ItemTableId_Exp (10004). Returns the first matching drop, or
 		/// null when the reward gave no experience.
 		/// </summary>
 		public DropItem GetGainExp()
@@ -29,7 +29,7 @@ namespace LibCommon
 			for (int i = 0; i < this.m_pReward._dropItemList.Count; i++)
 			{
 				DropItem dropItem = this.m_pReward._dropItemList[i];
-				if (dropItem.dropItemId == 10004)
+				if (dropItem.dropItemId == ConstValue.Define_ItemTableId_Exp)
 				{
 					return dropItem;
 				}
