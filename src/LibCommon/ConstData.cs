@@ -82,32 +82,32 @@ namespace LibCommon
 								}
 								else
 								{
-									result = 6000;
+									result = IndexStart_Ship_Rudder;
 								}
 							}
 							else
 							{
-								result = 5000;
+								result = IndexStart_Ship_Sail;
 							}
 						}
 						else
 						{
-							result = 4000;
+							result = IndexStart_Ship_Cannon;
 						}
 					}
 					else
 					{
-						result = 3000;
+						result = IndexStart_Ship_Deck;
 					}
 				}
 				else
 				{
-					result = 2000;
+					result = IndexStart_Ship_Body;
 				}
 			}
 			else
 			{
-				result = 1000;
+				result = IndexStart_Ship_FigureHead;
 			}
 			return result;
 		}
@@ -120,7 +120,7 @@ namespace LibCommon
 			int result;
 			if (groupId > 0)
 			{
-				result = 100 * (groupId - 1);
+				result = IndexInterval_Actor_Group * (groupId - 1);
 			}
 			else
 			{
