@@ -106,9 +106,9 @@ namespace LibCommon
 		public static byte[] Bitwise_Tie(string str, int byteLength)
 		{
 			byte[] array = Bitwise.CreateBitwiseData(byteLength);
-			int num = 8 * byteLength;
-			int num2 = (str.Length >= num) ? num : str.Length;
-			for (int i = 0; i < num2; i++)
+			int bitCount = 8 * byteLength;
+			int readCount = (str.Length >= bitCount) ? bitCount : str.Length;
+			for (int i = 0; i < readCount; i++)
 			{
 				// Every character is parsed as an integer, so a non-numeric character throws
 				// FormatException.
@@ -127,8 +127,8 @@ namespace LibCommon
 		public static string Bitwise_Untie(byte[] data, int byteLength)
 		{
 			string text = string.Empty;
-			int num = 8 * byteLength;
-			for (int i = 0; i < num; i++)
+			int bitCount = 8 * byteLength;
+			for (int i = 0; i < bitCount; i++)
 			{
 				if (Bitwise.IsSetOn(data, i))
 				{

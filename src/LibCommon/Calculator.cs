@@ -15,23 +15,23 @@ namespace LibCommon
 		/// </summary>
 		public static float GetRandomF(float fMin, float fMax, eValueType valueType)
 		{
-			float num;
+			float value;
 			if (fMax < fMin)
 			{
 				fMax = fMin;
 			}
 			if (fMin == fMax)
 			{
-				num = fMax;
+				value = fMax;
 			}
 			else
 			{
-				float num2 = fMax - fMin;
+				float range = fMax - fMin;
 				// Next(101) returns 0 to 100, so the factor 0.00 to 1.00 can reach fMax.
-				float num3 = (float)Calculator.rand.Next(101) / 100f;
-				num = num2 * num3 + fMin;
+				float factor = Calculator.rand.Next(101) / 100f;
+				value = range * factor + fMin;
 			}
-			return (float)Math.Round((double)num, 1);
+			return (float)Math.Round(value, 1);
 		}
 
 		/// <summary>
@@ -85,15 +85,15 @@ namespace LibCommon
 		/// </summary>
 		public static float GetEnchantOptionData(float data, byte level, eValueType valueType)
 		{
-			float num = data * (float)(level - 1);
+			float value = data * (level - 1);
 			float result;
 			if (valueType == eValueType.Int)
 			{
-				result = (float)Math.Round((double)num, 0);
+				result = (float)Math.Round(value, 0);
 			}
 			else
 			{
-				result = (float)Math.Round((double)num, 1);
+				result = (float)Math.Round(value, 1);
 			}
 			return result;
 		}
@@ -104,23 +104,23 @@ namespace LibCommon
 		/// </summary>
 		public static float GetLevelModifyValue(float baseData, float lvData, byte level, eValueType valueType)
 		{
-			float num;
+			float value;
 			if (level > 1)
 			{
-				num = baseData + lvData * (float)(level - 1);
+				value = baseData + lvData * (level - 1);
 			}
 			else
 			{
-				num = baseData;
+				value = baseData;
 			}
 			float result;
 			if (valueType == eValueType.Int)
 			{
-				result = (float)Math.Round((double)num, 0);
+				result = (float)Math.Round(value, 0);
 			}
 			else
 			{
-				result = (float)Math.Round((double)num, 1);
+				result = (float)Math.Round(value, 1);
 			}
 			return result;
 		}
@@ -131,23 +131,23 @@ namespace LibCommon
 		/// </summary>
 		public static float GetLevelValue(float lvData, byte level, eValueType valueType)
 		{
-			float num;
+			float value;
 			if (level > 0)
 			{
-				num = lvData * (float)level;
+				value = lvData * level;
 			}
 			else
 			{
-				num = 0f;
+				value = 0f;
 			}
 			float result;
 			if (valueType == eValueType.Int)
 			{
-				result = (float)Math.Round((double)num, 0);
+				result = (float)Math.Round(value, 0);
 			}
 			else
 			{
-				result = (float)Math.Round((double)num, 1);
+				result = (float)Math.Round(value, 1);
 			}
 			return result;
 		}
@@ -160,7 +160,7 @@ namespace LibCommon
 			long result;
 			if (level > 1)
 			{
-				result = baseData + lvData * (long)(level - 1);
+				result = baseData + lvData * (level - 1);
 			}
 			else
 			{
@@ -175,28 +175,28 @@ namespace LibCommon
 		/// </summary>
 		public static long GetItemEnchatCost(eCostType costType, long itemBuyGoldCost, byte enchantLv, short meterialQty)
 		{
-			long num = 0L;
+			long cost = 0L;
 			switch (costType)
 			{
 			case eCostType.Gold:
-				num = itemBuyGoldCost * enchantLv * meterialQty;
+				cost = itemBuyGoldCost * enchantLv * meterialQty;
 				break;
 			case eCostType.Gem:
 				// The product is converted to float before the 0.04 factor, so very large costs
 				// lose precision.
-				num = (long)(itemBuyGoldCost * enchantLv * meterialQty * 0.04f);
+				cost = (long)(itemBuyGoldCost * enchantLv * meterialQty * 0.04f);
 				break;
 			default:
 				return -1L;
 			}
 			long result;
-			if (num < 1L)
+			if (cost < 1L)
 			{
 				result = 1L;
 			}
 			else
 			{
-				result = num;
+				result = cost;
 			}
 			return result;
 		}
@@ -259,26 +259,26 @@ namespace LibCommon
 		/// </summary>
 		public static long GetItemPrefermentCost(eCostType costType, long itemBuyGoldCost)
 		{
-			long num = 0L;
+			long cost = 0L;
 			switch (costType)
 			{
 			case eCostType.Gold:
-				num = itemBuyGoldCost * 5L;
+				cost = itemBuyGoldCost * 5L;
 				break;
 			case eCostType.Gem:
-				num = (long)((float)itemBuyGoldCost * 0.5f);
+				cost = (long)(itemBuyGoldCost * 0.5f);
 				break;
 			default:
 				return -1L;
 			}
 			long result;
-			if (num < 1L)
+			if (cost < 1L)
 			{
 				result = 1L;
 			}
 			else
 			{
-				result = num;
+				result = cost;
 			}
 			return result;
 		}
@@ -296,7 +296,7 @@ namespace LibCommon
 		/// </summary>
 		public static long GetTradeGoodsCost(long itemTableCost, int priceRate)
 		{
-			return (long)Math.Round((double)(itemTableCost * priceRate * 0.01f), 0);
+			return (long)Math.Round(itemTableCost * priceRate * 0.01f, 0);
 		}
 
 		/// <summary>
@@ -315,7 +315,7 @@ namespace LibCommon
 			long result;
 			if (lv > 0)
 			{
-				result = cost * (long)lv;
+				result = cost * lv;
 			}
 			else
 			{
