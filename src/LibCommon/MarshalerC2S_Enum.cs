@@ -12,8 +12,7 @@ namespace LibCommon
 	{
 		public static void Write(Message msg, eResult data)
 		{
-			int a = (int)data;
-			msg.Write(a);
+			msg.Write((int)data);
 		}
 
 		/// <summary>
@@ -36,8 +35,7 @@ namespace LibCommon
 			// Narrowing to byte keeps only the low 8 bits, so any enum value above 255 or below 0
 			// wraps silently, for example 300 is sent as 44. Every byte-sized enum here relies on
 			// its values staying within 0..255.
-			byte a = (byte)data;
-			msg.Write(a);
+			msg.Write((byte)data);
 		}
 
 		new public static void Read(Message msg, out eAgentPosition data)
@@ -222,8 +220,7 @@ namespace LibCommon
 
 		public static void Write(Message msg, eSendOption data)
 		{
-			byte a = (byte)data;
-			msg.Write(a);
+			msg.Write((byte)data);
 		}
 
 		new public static void Read(Message msg, out eSendOption data)
@@ -235,8 +232,7 @@ namespace LibCommon
 
 		public static void Write(Message msg, eAccrueDataType data)
 		{
-			byte a = (byte)data;
-			msg.Write(a);
+			msg.Write((byte)data);
 		}
 
 		new public static void Read(Message msg, out eAccrueDataType data)
@@ -248,8 +244,7 @@ namespace LibCommon
 
 		public static void Write(Message msg, eQuestProgressState data)
 		{
-			byte a = (byte)data;
-			msg.Write(a);
+			msg.Write((byte)data);
 		}
 
 		new public static void Read(Message msg, out eQuestProgressState data)
@@ -261,8 +256,7 @@ namespace LibCommon
 
 		public static void Write(Message msg, eMailFromType data)
 		{
-			byte a = (byte)data;
-			msg.Write(a);
+			msg.Write((byte)data);
 		}
 
 		new public static void Read(Message msg, out eMailFromType data)
@@ -274,8 +268,7 @@ namespace LibCommon
 
 		public static void Write(Message msg, ePartyInviteType data)
 		{
-			byte a = (byte)data;
-			msg.Write(a);
+			msg.Write((byte)data);
 		}
 
 		new public static void Read(Message msg, out ePartyInviteType data)
@@ -287,8 +280,7 @@ namespace LibCommon
 
 		public static void Write(Message msg, eEntityState data)
 		{
-			byte a = (byte)data;
-			msg.Write(a);
+			msg.Write((byte)data);
 		}
 
 		new public static void Read(Message msg, out eEntityState data)
@@ -299,8 +291,7 @@ namespace LibCommon
 		}
 		public static void Write(Message msg, eEventType data)
 		{
-			byte a = (byte)data;
-			msg.Write(a);
+			msg.Write((byte)data);
 		}
 
 		new public static void Read(Message msg, out eEventType data)
@@ -312,8 +303,7 @@ namespace LibCommon
 
 		public static void Write(Message msg, eFloatingBoxType data)
 		{
-			byte a = (byte)data;
-			msg.Write(a);
+			msg.Write((byte)data);
 		}
 
 		new public static void Read(Message msg, out eFloatingBoxType data)
@@ -325,8 +315,7 @@ namespace LibCommon
 
 		public static void Write(Message msg, eShopCategory data)
 		{
-			byte a = (byte)data;
-			msg.Write(a);
+			msg.Write((byte)data);
 		}
 
 		new public static void Read(Message msg, out eShopCategory data)
@@ -337,8 +326,7 @@ namespace LibCommon
 		}
 		public static void Write(Message msg, eHotTimeEventType data)
 		{
-			byte a = (byte)data;
-			msg.Write(a);
+			msg.Write((byte)data);
 		}
 
 		new public static void Read(Message msg, out eHotTimeEventType data)
@@ -349,8 +337,7 @@ namespace LibCommon
 		}
 		public static void Write(Message msg, eMarket data)
 		{
-			byte a = (byte)data;
-			msg.Write(a);
+			msg.Write((byte)data);
 		}
 
 		new public static void Read(Message msg, out eMarket data)
@@ -361,8 +348,7 @@ namespace LibCommon
 		}
 		public static void Write(Message msg, eRankCategory data)
 		{
-			byte a = (byte)data;
-			msg.Write(a);
+			msg.Write((byte)data);
 		}
 
 		new public static void Read(Message msg, out eRankCategory data)
@@ -374,8 +360,7 @@ namespace LibCommon
 
 		public static void Write(Message msg, eRankCategory2 data)
 		{
-			byte a = (byte)data;
-			msg.Write(a);
+			msg.Write((byte)data);
 		}
 
 		new public static void Read(Message msg, out eRankCategory2 data)
