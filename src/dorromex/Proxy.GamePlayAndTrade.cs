@@ -7,7 +7,7 @@ namespace dorromex
 	public partial class Proxy : RmiProxy 
 	{
 		/// <summary>
-		/// This reply takes only a host array. To answer one player, pass a one-element array.
+		/// The host-array overload; the single-host one is in Proxy.SkillAndCombat.cs.
 		/// </summary>
 		public bool Ack_HPPotion_Use(
 			HostID[] remotes,

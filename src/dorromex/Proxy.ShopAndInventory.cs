@@ -8,11 +8,11 @@ namespace dorromex
 {
 
 	/// <summary>
-	/// Sends the invoice reply for message id 12024 to every host in remotes. Only this overload is
-	/// shown for id 12024, so sending to a single player means wrapping that host in a one-element
-	/// array. Unlike the inventory invoice reply, this one also carries uid and tableId, written
-	/// between type and list. The receiver has to read them back in exactly this order, so changing
-	/// their order or types needs the matching change in the reader.
+	/// Sends the invoice reply for message id 12024 to every host in remotes; the single-host
+	/// overload is in Proxy.ZoneAndEntity.cs. Unlike the inventory invoice reply, this one also
+	/// carries uid and tableId, written between type and list. The receiver has to read them back
+	/// in exactly this order, so changing their order or types needs the matching change in the
+	/// reader.
 	/// </summary>
 	public bool Ack_Shop_Invoice(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, LibCommon.eInvoiceType type, long uid, int tableId, System.Collections.Generic.List<LibCommon.InvoiceData> list)
 	{
@@ -650,8 +650,8 @@ namespace dorromex
 	}
 
 	/// <summary>
-	/// Crafting reply (id 12044). It sends the table id and then the quantity, both as ints. Only
-	/// the single-host overload appears for this id.
+	/// Crafting reply (id 12044). It sends the table id and then the quantity, both as ints. The
+	/// host-array overload is in Proxy.SkillAndCombat.cs.
 	/// </summary>
 	public bool Ack_Inven_ItemProduction(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, LibCommon.eResult ret, int tableId, int iQty)
 	{
